@@ -1,0 +1,507 @@
+using System;
+using System.Windows.Forms;
+using CalvaTo.Common.Parameter;
+using CalvaTo.Spec;
+
+namespace CalvaTo
+{
+    public partial class MainForm : Form
+    {
+        /// <summary>
+        /// Applies one camera reply to the matching control; the command sent selects which
+        /// control. Replies that match no accepted value throw rather than leave the control
+        /// unchanged, and an unknown command throws NotImplementedException.
+        /// </summary>
+        private void RefreshControl(string send, string receive)
+        {
+            string[] commands = ComUtil.ParseCommand(send);
+
+            // The second field of the sent command is the command number; a command with fewer
+            // fields cannot be matched to a reply, so it is ignored silently.
+            if (commands.Length < 2)
+            {
+                return;
+            }
+
+            // The number is cast to ComList without a check, so a number outside the enumeration
+            // lands in the default branch.
+            ComList command = (ComList)Convert.ToInt32(commands[1]);
+            switch (command)
+            {
+                case ComList.VideoFormat:
+                    {
+                        int count = tsddbVideoFormat.DropDownItems.Count;
+                        int format = Convert.ToInt32(receive);
+                        // The reply is used directly as the drop-down item index, so it must lie
+                        // between zero and the item count minus one; with six items, 0 to 5 are
+                        // accepted.
+                        var transfarRange = new Range<int>(0, count - 1);
+                        if (transfarRange.Include(format))
+                        {
+                            SelectedVideoFormatIndex = format;
+                            // The change handler is raised by hand with the selected item so the
+                            // rest of the form reacts as if the user had picked it.
+                            OnSelectedVideoFormatChanged(tsddbVideoFormat.DropDownItems[format], new EventArgs());
+                            return;
+                        }
+                        throw new Exception();
+                    }
+                case ComList.AE_GainMode:
+                    switch (Convert.ToInt32(receive))
+                    {
+                        case 0:
+                            rb_AE_GainMode_Manual.Checked = true;
+                            return;
+
+                        case 1:
+                            rb_AE_GainMode_Auto.Checked = true;
+                            return;
+                    }
+                    throw new Exception();
+                case ComList.AE_GainValue:
+                    {
+                        // The gain reply is a fixed-point value, accepted from zero up to the
+                        // value for 48 dB, then turned into a track bar position.
+                        var fixedGainRange = new Range<int>(0, MyAe.DecibelsToFixedGain(48.0));
+                        int responceFixedGain = Convert.ToInt32(receive);
+                        if (fixedGainRange.Include(responceFixedGain))
+                        {
+                            trb_AE_GainValue.Value = MyAe.FixedGainToIndex(responceFixedGain);
+                            return;
+                        }
+
+                        throw new Exception();
+                    }
+                case ComList.AE_MaxGain:
+                    {
+                        var fixedGainRange = new Range<int>(0, MyAe.DecibelsToFixedGain(48.0));
+                        int responceFixedGain = Convert.ToInt32(receive);
+                        if (fixedGainRange.Include(responceFixedGain))
+                        {
+                            trb_AE_MaxGain.Value = MyAe.FixedGainToIndex(responceFixedGain);
+                            return;
+                        }
+
+                        throw new Exception();
+                    }
+                case ComList.AE_ShutterMode:
+                    switch (Convert.ToInt32(receive))
+                    {
+                        case 0:
+                            rb_AE_ShutterMode_Manual.Checked = true;
+                            return;
+
+                        case 1:
+                            rb_AE_ShutterMode_Auto.Checked = true;
+                            return;
+                    }
+                    throw new Exception();
+                case ComList.AE_ShutterValue:
+                    {
+                        // Shutter values are looked up by their fixed value rather than
+                        // range-checked here; the track bar rejects an index outside its bounds.
+                        var index = MyAe.FindIndexByFixedShutterValue(Convert.ToInt32(receive));
+                        trb_AE_ShutterValue.Value = index;
+                        return;
+                    }
+                case ComList.AE_ShutterLimit:
+                    {
+                        // The limit reply carries two fields, the maximum shutter first and the
+                        // minimum second.
+                        var param = ComUtil.ParseCommand(receive);
+                        if (param.Length == 2)
+                        {
+                            var maxIndex = MyAe.FindIndexByFixedShutterValue(Convert.ToInt32(param[0]));
+                            var minIndex = MyAe.FindIndexByFixedShutterValue(Convert.ToInt32(param[1]));
+                            trb_AE_ShutterLimit_Max.Value = maxIndex;
+                            trb_AE_ShutterLimit_Min.Value = minIndex;
+                            return;
+                        }
+
+                        throw new Exception();
+                    }
+                case ComList.AE_MeteringMode:
+                    {
+                        var index = -1;
+                        var value = Convert.ToInt32(receive);
+                        // Metering modes are matched on their stored index field, not on array
+                        // position, so the camera code and the combo box order may differ.
+                        for (var i = 0; i < MyAe.MeteringInfoArray.Length; i++)
+                        {
+                            if (value == MyAe.MeteringInfoArray[i].index)
+                            {
+                                index = i;
+                                break;
+                            }
+                        }
+
+                        // Index stays -1 when no entry matches, which throws.
+                        if (0 <= index)
+                        {
+                            cbo_AE_MeteringMode.SelectedIndex = index;
+                            return;
+                        }
+                        throw new Exception();
+                    }
+                case ComList.AE_SpotBlock:
+                    {
+                        var param = ComUtil.ParseCommand(receive);
+                        if (param.Length == 4)
+                        {
+                            // X and Y are accepted from 0 to 15, width and height from 1 to 16, in
+                            // the order the reply lists them.
+                            var spotRange = new[]
+                            {
+                                new Range<int>(0, 15), new Range<int>(0, 15), new Range<int>(1, 16), new Range<int>(1, 16) 
+                            };
+                            var spotBlockParam = new System.Collections.Generic.List<int>();
+                            for (var i = 0; i < 4; i++)
+                            {
+                                var value = Convert.ToInt32(param[i]);
+                                if (spotRange[i].Include(value))
+                                {
+                                    spotBlockParam.Add(value);
+                                }
+                                else
+                                {
+                                    throw new Exception();
+                                }
+                            }
+
+                            if (spotBlockParam.Count == 4)
+                            {
+                                // The area limit is switched off while the four boxes are set one
+                                // by one, so an intermediate pair such as a new X with the old
+                                // width is not clamped; it is switched back on before the area is
+                                // redrawn.
+                                SpotBlockAreaLimitEnabled = false;
+                                nud_AE_SpotBlock_X.Value = spotBlockParam[0];
+                                nud_AE_SpotBlock_Y.Value = spotBlockParam[1];
+                                nud_AE_SpotBlock_Width.Value = spotBlockParam[2];
+                                nud_AE_SpotBlock_Height.Value = spotBlockParam[3];
+                                SpotBlockAreaLimitEnabled = true;
+
+                                DrawAeSpotArea();
+                                return;
+                            }
+                        }
+                        else
+                        {
+                            throw new Exception();
+                        }
+                    }
+                    // Reached only if the list holds fewer than four values, which the loop above
+                    // never allows.
+                    break;
+                case ComList.AE_AeSpeed:
+                    {
+                        RefreshTrackBar(trb_AE_AeSpeed, receive);
+                    }
+
+                    break;
+                case ComList.AE_ExpCompValue:
+                    {
+                        RefreshTrackBar(trb_AE_ExpCompValue, receive);
+                    }
+
+                    break;
+                case ComList.AE_FlickerCancel:
+                    {
+                        var param = ComUtil.ParseCommand(receive);
+                        // One or two fields are accepted, but only the first, the on/off mode, is
+                        // read.
+                        if (param.Length == 1 || param.Length == 2)
+                        {
+                            var mode = Convert.ToInt32(param[0]);
+                            if (mode == 1)
+                            {
+                                rb_AE_FlickerCancel_On.Checked = true;
+                                return;
+                            }
+
+                            if (mode == 0)
+                            {
+                                rb_AE_FlickerCancel_Off.Checked = true;
+                                return;
+                            }
+
+                            throw new Exception();
+                        }
+                        throw new Exception();
+                    }
+                // Combo box, radio button and track bar replies are handled by shared helpers that
+                // take the raw reply text.
+                case ComList.WB_WbMode:
+                    RefreshComboBox(cbo_WB_WbMode, receive);
+                    break;
+                case ComList.WB_ManualBank:
+                {
+                    var targets = new[]
+                    {
+                        rb_WB_ManualBank_0, 
+                        rb_WB_ManualBank_1, 
+                        rb_WB_ManualBank_2, 
+                        rb_WB_ManualBank_3, 
+                        rb_WB_ManualBank_4 
+                    };
+                    RefreshRadioButton(targets, receive);
+                    break;
+                }
+                case ComList.WB_ManualBGain:
+                    RefreshTrackBar(trb_WB_ManualBGain, receive);
+                    break;
+                case ComList.WB_ManualRGain:
+                    RefreshTrackBar(trb_WB_ManualRGain, receive);
+                    break;
+                case ComList.WB_AutoFunc:
+                    RefreshComboBox(cbo_WB_AutoFunc, receive);
+                    break;
+                case ComList.WB_PresetFunc:
+                    RefreshComboBox(cbo_WB_PresetFunc, receive);
+                    break;
+                case ComList.WB_PresetTemp:
+                    RefreshTrackBar(trb_WB_PresetTemp, receive);
+                    break;
+                case ComList.WB_LbShift:
+                    RefreshTrackBar(trb_WB_LbShift, receive);
+                    break;
+                case ComList.WB_CcShift:
+                    RefreshTrackBar(trb_WB_CcShift, receive);
+                    break;
+                case ComList.Image_EdgeLevel:
+                    {
+                        // Zero means the edge enhancement is off, so only the check box is cleared
+                        // and the track bar keeps its last level; 1 to 7 turn it on and set the
+                        // level.
+                        var edgeLevelRange = new Range<int>(1, 7);
+                        var level = Convert.ToInt32(receive);
+                        if (level == 0)
+                        {
+                            chk_Image_EdgeLevel.Checked = false;
+                            return;
+                        }
+
+                        if (edgeLevelRange.Include(level))
+                        {
+                            chk_Image_EdgeLevel.Checked = true;
+                            trb_Image_EdgeLevel.Value = level;
+                            return;
+                        }
+
+                        throw new Exception();
+                    }
+
+                case ComList.Image_Gamma:
+                    RefreshComboBox(cbo_Image_Gamma, receive);
+                    break;
+                case ComList.Image_Knee:
+                    RefreshComboBox(cbo_Image_Knee, receive);
+                    break;
+                case ComList.Image_MasterPedestal:
+                    RefreshTrackBar(trb_Image_MasterPedestal, receive);
+                    break;
+                case ComList.Image_PedestalR:
+                    RefreshTrackBar(trb_Image_PedestalR, receive);
+                    break;
+                case ComList.Image_PedestalG:
+                    RefreshTrackBar(trb_Image_PedestalG, receive);
+                    break;
+                case ComList.Image_PedestalB:
+                    RefreshTrackBar(trb_Image_PedestalB, receive);
+                    break;
+                case ComList.Image_GainR:
+                    RefreshTrackBar(trb_Image_GainR, receive);
+                    break;
+                case ComList.Image_GainG:
+                    RefreshTrackBar(trb_Image_GainG, receive);
+                    break;
+                case ComList.Image_GainB:
+                    RefreshTrackBar(trb_Image_GainB, receive);
+                    break;
+                case ComList.Image_DRange:
+                    RefreshComboBox(cbo_Image_DRange, receive);
+                    break;
+                case ComList.Image_ColorSaturation:
+                    RefreshTrackBar(trb_Image_ColorSaturation, receive);
+                    break;
+                case ComList.Image_2DNR:
+                    switch (Convert.ToInt32(receive))
+                    {
+                        case 1:
+                            rb_Image_2DNR_On.Checked = true;
+                            return;
+
+                        case 0:
+                            rb_Image_2DNR_Off.Checked = true;
+                            return;
+                    }
+                    throw new Exception();
+                case ComList.Image_ColorCorrection:
+                    RefreshComboBox(cbo_Image_ColorCorrection, receive);
+                    break;
+                case ComList.Image_ColorSuppression:
+                    {
+                        // Same rule as the edge level: zero clears the check box, 1 to 7 set both
+                        // controls.
+                        var colorSuppressionRange = new Range<int>(1, 7);
+                        var value = Convert.ToInt32(receive);
+                        if (value == 0)
+                        {
+                            chk_Image_ColorSuppression.Checked = false;
+                            return;
+                        }
+
+                        if (colorSuppressionRange.Include(value))
+                        {
+                            chk_Image_ColorSuppression.Checked = true;
+                            trb_Image_ColorSuppression.Value = value;
+                            return;
+                        }
+
+                        throw new Exception();
+                    }
+                case ComList.Image_ColorSpace:
+                    RefreshComboBox(comboBoxColorSpace, receive);
+                    break;
+                case ComList.AE_DC_IrisMode:
+                    switch (Convert.ToInt32(receive))
+                    {
+                        // Unlike the other on/off replies, this branch breaks out of the switch
+                        // instead of returning; the effect is the same.
+                        case 1:
+                            rb_AE_DC_IrisMode_Auto.Checked = true;
+                            break;
+                        case 0:
+                            rb_AE_DC_IrisMode_Open.Checked = true;
+                            break;
+                        default:
+                            throw new Exception();
+                    }
+
+                    break;
+                case ComList.AE_DC_IrisResponseSpeed:
+                    RefreshTrackBar(trackBarDCIrisResponseSpeed, receive);
+                    break;
+                case ComList.OSD_MenuColor:
+                    RefreshComboBox(cbo_OSD_MenuColor, receive);
+                    break;
+                case ComList.OSD_SelectColor:
+                    RefreshComboBox(cbo_OSD_SelectColor, receive);
+                    break;
+                case ComList.Camera_PresetDataReflect:
+                    {
+                        var targets = new[]
+                        {
+                            rb_Camera_Cannel_1,
+                            rb_Camera_Cannel_2,
+                            rb_Camera_Cannel_3,
+                            rb_Camera_Cannel_4
+                        };
+                        RefreshRadioButton(targets, receive);
+                        break;
+                    }
+                case ComList.Camera_LTCMode:
+                    switch (Convert.ToInt32(receive))
+                    {
+                        case 0:
+                            rb_Camera_LTCMode_Off.Checked = true;
+                            return;
+
+                        case 1:
+                            rb_Camera_LTCMode_On.Checked = true;
+                            return;
+                    }
+                    throw new Exception();
+                case ComList.Camera_GenLock_VOffset:
+                    RefreshTrackBar(trb_Camera_GenLock_VOffset, receive);
+                    break;
+                case ComList.Camera_GenLock_HOffset:
+                    RefreshTrackBar(trb_Camera_GenLock_HOffset, receive);
+                    break;
+                case ComList.Camera_HFlip:
+                    switch (Convert.ToInt32(receive))
+                    {
+                        case 1:
+                            rb_Image_HFlip_On.Checked = true;
+                            return;
+
+                        case 0:
+                            rb_Image_HFlip_Off.Checked = true;
+                            return;
+                    }
+                    throw new Exception();
+                case ComList.Camera_VFlip:
+                    switch (Convert.ToInt32(receive))
+                    {
+                        case 1:
+                            rb_Image_VFlip_On.Checked = true;
+                            return;
+
+                        case 0:
+                            rb_Image_VFlip_Off.Checked = true;
+                            return;
+                    }
+                    throw new Exception();
+                default:
+                    throw new NotImplementedException();
+            }
+        }
+
+        /// <summary>
+        /// Shows firmware or FPGA version text from a version reply, and updates whether the DC
+        /// iris controls are usable.
+        /// </summary>
+        private void ShowVersion(string send, string receive)
+        {
+            var commands = ComUtil.ParseCommand(send);
+            if (commands.Length < 2)
+            {
+                return;
+            }
+
+            // The version kind is the last field of the sent command: 1 for firmware, 2 for FPGA.
+            var kind = Convert.ToInt32(commands[commands.Length - 1]);
+            if (kind == 1)
+            {
+                tsmiVerInfo_Firmware.Text = string.Format("Firmware: {0}", receive);
+            }
+            else if (kind == 2)
+            {
+                tsmiVerInfo_FPGA.Text = string.Format("FPGA: {0}", receive);
+                // The third character from the end of the FPGA version text marks DC iris support
+                // when it is '1'. The text must be at least three characters long, or indexing
+                // throws.
+                isDCC_ = receive[receive.Length - 3] == '1';
+            }
+            else
+            {
+                throw new NotImplementedException();
+            }
+
+            // Runs after either kind, so a firmware reply reapplies the DC iris flag set by an
+            // earlier FPGA reply.
+            grp_AE_DC_Iris.Enabled = isDCC_;
+        }
+
+        /// <summary>
+        /// Requests every setting again; the command list depends on the version flags, so DC iris
+        /// commands are included only once DC iris support is known.
+        /// </summary>
+        private void RefreshAll()
+        {
+            // The reason is set before sending so replies arriving during the refresh are
+            // attributed to it.
+            CurrentSendReason = SendReason.RefreshAll;
+
+            var commandArray = ComListUtil.CreateCommandsForUpdate(isPrivateVer_, isDCC_);
+            foreach (var command in commandArray)
+            {
+                SendCommand(command, SendReason.RefreshAll);
+            }
+
+            // Blocks until the replies to the queued commands have been processed, so callers see
+            // the controls fully updated.
+            WaitReceivedDataProcessing();
+        }
+    }
+}
