@@ -1,4 +1,10 @@
 using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Drawing;
+using System.IO.Ports;
+using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 using CalvaTo.Common.Parameter;
 using CalvaTo.Spec;
@@ -7,6 +13,55 @@ namespace CalvaTo
 {
     public partial class MainForm : Form
     {
+        private const int DEFAULT_TIME_OUT_MSEC = 3000;
+        private const int FOR_SAVING_TIME_OUT_MSEC = 10000;
+        // The camera shows this prompt after the echo and the reply of each command.
+        private const string PROMPT_STRING = "\r\n>";
+
+        private SendReason currentSendReason_ = SendReason.UserOperation;
+        private int selectedVideoFormatIndex_;
+        private bool alertShutterLimit_;
+        private bool spotBlockAreaLimitEnabled_ = true;
+
+        private bool dragStarted_;
+        private Point dragStartPos_;
+        private Rectangle dragArea_;
+        private Rectangle aeSpotArea_;
+
+        private readonly Dictionary<IWin32Window, ToolTip> alertToolTipTalbe_ = new Dictionary<IWin32Window, ToolTip>();
+        private readonly Dictionary<object, int> valueChangedRequestTable_ = new Dictionary<object, int>();
+        private readonly Dictionary<object, Action> valueChangedActionTable_ = new Dictionary<object, Action>();
+        private readonly Dictionary<object, Timer> requestWatcherTable_ = new Dictionary<object, Timer>();
+
+        // sendQueue_ holds the commands not yet written; the one on the line waits in
+        // echoBackQueue_ until its echo, reply and prompt have arrived.
+        private readonly Queue<SendData> sendQueue_ = new Queue<SendData>();
+        private readonly Queue<SendData> echoBackQueue_ = new Queue<SendData>();
+        private readonly StringBuilder receiveBuffer_ = new StringBuilder();
+        private readonly Timer receiveTimer_ = new Timer { Interval = 10 };
+        private SerialPort serialPort_;
+
+        private bool isDCC_;
+        private bool isPrivateVer_ = false;
+        private readonly string resourceDir_ = Application.StartupPath;
+        private bool hasExecutedDetectDefectivePixels_;
+
+        public MainForm()
+        {
+            InitializeComponent();
+            this.SendSpotBlockSettingOnValueChanged = true;
+            this.receiveTimer_.Tick += (sender, e) => this.ReceiveData();
+            InitControls();
+
+            // The start values were set before their handlers were attached, so what the
+            // handlers keep in step with them is applied once here.
+            this.DrawAeSpotArea();
+            this.UpdateShutterValueControlEnabled();
+            this.UpdateGainValueControlEnabled();
+            this.UpdateDCIrisResponseControlEnabled();
+            this.grp_AE_DC_Iris.Enabled = this.isDCC_;
+        }
+
         /// <summary>
         /// Applies one camera reply to the matching control; the command sent selects which
         /// control. Replies that match no accepted value throw rather than leave the control
@@ -503,5 +558,270 @@ namespace CalvaTo
             // the controls fully updated.
             WaitReceivedDataProcessing();
         }
+
+        #region view
+
+        private void OnSelectedVideoFormatChanged(object sender, EventArgs e)
+        {
+            this.tsddbVideoFormat.Text = MyCamera.VideoFormats[this.SelectedVideoFormatIndex].menuString;
+
+            // The slowest shutter is one frame of the new format; the shutter track bars take the
+            // length of the new table.
+            MyAe.MaximumShutterSpeed = new ShutterSpeed(1, (int)this.FramePerSec);
+            var shutterIndexMax = MyAe.ShutterSpeedTable.Length - 1;
+            this.nud_AE_ShutterValue.Maximum = shutterIndexMax;
+            this.trb_AE_ShutterValue.Maximum = shutterIndexMax;
+            this.nud_AE_ShutterLimit_Min.Maximum = shutterIndexMax;
+            this.trb_AE_ShutterLimit_Min.Maximum = shutterIndexMax;
+            this.nud_AE_ShutterLimit_Max.Maximum = shutterIndexMax;
+            this.trb_AE_ShutterLimit_Max.Maximum = shutterIndexMax;
+        }
+
+        private void DrawAeSpotArea()
+        {
+            this.aeSpotArea_ = new Rectangle(
+                decimal.ToInt32(this.nud_AE_SpotBlock_X.Value),
+                decimal.ToInt32(this.nud_AE_SpotBlock_Y.Value),
+                decimal.ToInt32(this.nud_AE_SpotBlock_Width.Value),
+                decimal.ToInt32(this.nud_AE_SpotBlock_Height.Value));
+            this.pbx_AE_SpotBlock.Invalidate();
+        }
+
+        private void ChangeRightSideVisible(bool visible)
+        {
+            this.pnlRightSide.Visible = visible;
+            this.btnRightSideVisible.Text = visible ? "<<" : ">>";
+        }
+
+        private void UpdateShutterValueControlEnabled()
+        {
+            var enabled = this.rb_AE_ShutterMode_Manual.Checked;
+            this.trb_AE_ShutterValue.Enabled = enabled;
+            this.nud_AE_ShutterValue.Enabled = enabled;
+        }
+
+        private void UpdateGainValueControlEnabled()
+        {
+            var enabled = this.rb_AE_GainMode_Manual.Checked;
+            this.trb_AE_GainValue.Enabled = enabled;
+            this.nud_AE_GainValue.Enabled = enabled;
+        }
+
+        private void UpdateDCIrisResponseControlEnabled()
+        {
+            var enabled = this.rb_AE_DC_IrisMode_Auto.Checked;
+            this.trackBarDCIrisResponseSpeed.Enabled = enabled;
+            this.numericUpDownDCIrisResponseSpeed.Enabled = enabled;
+        }
+
+        private void UpdateGainValueRange()
+        {
+            // The gain value starts at the selected D-Range's minimum.
+            var type = MyImage.DRangeInfoArray[this.cbo_Image_DRange.SelectedIndex].type;
+            var min = (int)MyAe.GetDecibelsMinimum(type);
+            this.nud_AE_GainValue.Minimum = min;
+            this.trb_AE_GainValue.Minimum = min;
+        }
+
+        private void OnWbManualBankChanged(object sender, EventArgs e)
+        {
+            // The R/B gains of the bank just chosen are read back.
+            this.RefreshWbGainContols(0, SendReason.WbBankChanged);
+        }
+
+        private void RefreshTrackBar(TrackBar target, string receive)
+        {
+            var value = Convert.ToInt32(receive);
+            if (new Range<int>(target.Minimum, target.Maximum).Include(value))
+            {
+                target.Value = value;
+                return;
+            }
+            throw new Exception();
+        }
+
+        private void RefreshComboBox(ComboBox target, string receive)
+        {
+            var index = Convert.ToInt32(receive);
+            if (new Range<int>(0, target.Items.Count - 1).Include(index))
+            {
+                target.SelectedIndex = index;
+                return;
+            }
+            throw new Exception();
+        }
+
+        private void RefreshRadioButton(RadioButton[] targets, string receive)
+        {
+            var index = Convert.ToInt32(receive);
+            if (new Range<int>(0, targets.Length - 1).Include(index))
+            {
+                targets[index].Checked = true;
+                return;
+            }
+            throw new Exception();
+        }
+
+        private void AppendLog(string text)
+        {
+            this.txtLog.AppendText(text + Environment.NewLine);
+        }
+
+        #endregion
+
+        #region serial link
+
+        private void tsbtnConnect_Click(object sender, EventArgs e)
+        {
+            if (this.AppState == MyAppState.ReadyForSend)
+            {
+                return;
+            }
+            try
+            {
+                this.serialPort_ = new SerialPort(
+                    ConfigurationManager.AppSettings["PortName"],
+                    Convert.ToInt32(ConfigurationManager.AppSettings["BaudRate"]));
+                this.serialPort_.Open();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            this.AppState = MyAppState.ReadyForSend;
+            this.receiveTimer_.Start();
+            this.CheckCommandVerAndRefreshAll(DEFAULT_TIME_OUT_MSEC);
+        }
+
+        private void Disconnect()
+        {
+            this.receiveTimer_.Stop();
+            if (this.serialPort_ != null)
+            {
+                this.serialPort_.Close();
+                this.serialPort_ = null;
+            }
+            this.sendQueue_.Clear();
+            this.echoBackQueue_.Clear();
+            this.receiveBuffer_.Clear();
+            this.AppState = MyAppState.NotConnected;
+        }
+
+        private void SendCommand(string command)
+        {
+            this.SendCommand(command, SendReason.UserOperation);
+        }
+
+        private void SendCommand(string command, SendReason reason)
+        {
+            if (this.AppState != MyAppState.ReadyForSend)
+            {
+                return;
+            }
+            this.sendQueue_.Enqueue(new SendData(command, reason));
+            this.SendNext();
+        }
+
+        private void SendSuCommand(ComList command, params int[] args)
+        {
+            // Values put into the controls by replies are not sent back.
+            if (this.CurrentSendReason != SendReason.UserOperation)
+            {
+                return;
+            }
+            this.SendCommand(ComUtil.CreateSuCommand(command, args));
+        }
+
+        // Writes the next queued command once the previous one has been answered.
+        private void SendNext()
+        {
+            if (0 < this.echoBackQueue_.Count || this.sendQueue_.Count == 0)
+            {
+                return;
+            }
+            // The last answer is cleared before the queue shrinks, so a waiter never takes the old
+            // prompt for the new command's.
+            this.receiveBuffer_.Clear();
+            var data = this.sendQueue_.Peek();
+            this.echoBackQueue_.Enqueue(data);
+            this.sendQueue_.Dequeue();
+            this.serialPort_.Write(data.Command + "\r");
+            this.AppendLog(data.Command);
+        }
+
+        private void ReceiveData()
+        {
+            if (0 < this.serialPort_.BytesToRead)
+            {
+                this.receiveBuffer_.Append(this.serialPort_.ReadExisting());
+            }
+            var promptIndex = this.receiveBuffer_.ToString().IndexOf(PROMPT_STRING);
+            if (this.echoBackQueue_.Count == 0 || promptIndex < 0)
+            {
+                return;
+            }
+
+            // The echo comes first; the lines after it up to the prompt are the reply.
+            var data = this.echoBackQueue_.Peek();
+            var lines = this.receiveBuffer_.ToString(0, promptIndex)
+                .Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries)
+                .SkipWhile(line => line != data.Command)
+                .Skip(1);
+            var receive = string.Join(Environment.NewLine, lines);
+            this.AppendLog(receive);
+            this.HandleReply(data, receive);
+
+            this.echoBackQueue_.Dequeue();
+            this.SendNext();
+        }
+
+        private void HandleReply(SendData data, string receive)
+        {
+            var commands = ComUtil.ParseCommand(data.Command);
+            var isVersion = commands[0] == "GVI" || (commands[0] == "GU" && 1 < commands.Length && commands[1] == "721");
+            switch (data.Reason)
+            {
+                case SendReason.RefreshAll:
+                case SendReason.AeModeChanged:
+                case SendReason.OnePushWB:
+                case SendReason.WbBankChanged:
+                case SendReason.ImageContrastChanged:
+                case SendReason.CommandInput:
+                    if (commands[0] != "GU" && !isVersion)
+                    {
+                        return;
+                    }
+                    break;
+                default:
+                    return;
+            }
+
+            // The reply is put into the controls under the reason it was asked for, so the
+            // controls' handlers send nothing back.
+            var reason = this.CurrentSendReason;
+            this.CurrentSendReason = data.Reason;
+            try
+            {
+                if (isVersion)
+                {
+                    this.ShowVersion(data.Command, receive);
+                }
+                else
+                {
+                    this.RefreshControl(data.Command, receive);
+                }
+            }
+            catch (Exception ex)
+            {
+                this.AppendLog(string.Format("Error: {0} ({1})", data.Command, ex.GetType().Name));
+            }
+            finally
+            {
+                this.CurrentSendReason = reason;
+            }
+        }
+
+        #endregion
     }
 }

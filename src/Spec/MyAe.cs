@@ -3,6 +3,15 @@ using System.Linq;
 
 namespace CalvaTo.Spec
 {
+	//! AE metering mode kinds.
+	enum AeMeteringType
+	{
+		Average,
+		CenterWeighted,
+		Spot,
+		BacklightCompensation,
+	}
+
 	//! Struct represents AE metering mode.
 	struct AeMeteringInfo
 	{

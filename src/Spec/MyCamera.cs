@@ -1,5 +1,13 @@
 namespace CalvaTo.Spec
 {
+	//! Argument of the version read: which version is asked for.
+	enum VerIndex
+	{
+		Firmware = 1,
+		FPGA = 2,
+		CommandVer = 3,
+	}
+
 	//! Struct represents VideoFormat command.
 	struct VideoFormat
 	{

@@ -2,6 +2,14 @@ using System.Linq;
 
 namespace CalvaTo.Spec
 {
+	//! WB mode; the value is the position in the WB mode list and is what is sent.
+	enum WbMode
+	{
+		Manual,
+		Auto,
+		Preset,
+	}
+
 	//! Struct represents WB mode.
 	struct WbModeInfo
 	{
