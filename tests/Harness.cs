@@ -158,24 +158,32 @@ namespace CalvaTo.Tests
         {
             return form.Get<TextBox>("txtLog").Text.Replace("\r\n", "\n");
         }
+    }
 
-        /// <summary>
-        /// Answers every message box shown from now on with the given result and returns the
-        /// texts they showed.
-        /// </summary>
-        public static List<string> AnswerMessageBoxes(DialogResult answer)
+    /// <summary>
+    /// Answers every message box shown while it lives with the given result, and keeps the
+    /// texts they showed.
+    /// </summary>
+    sealed class MessageBoxAnswers : IDisposable
+    {
+        public readonly List<string> Texts = new List<string>();
+        private readonly System.Windows.Forms.Timer timer_ = new System.Windows.Forms.Timer { Interval = 20 };
+
+        public MessageBoxAnswers(DialogResult answer)
         {
-            var texts = new List<string>();
-            var timer = new System.Windows.Forms.Timer { Interval = 20 };
-            timer.Tick += (sender, e) => {
+            timer_.Tick += (sender, e) => {
                 foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) {
-                    var text = box.GetType().GetField("msgbox_text", Members);
-                    texts.Add(text != null ? (string)text.GetValue(box) : box.Text);
+                    var text = box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    Texts.Add(text != null ? (string)text.GetValue(box) : box.Text);
                     box.DialogResult = answer;
                 }
             };
-            timer.Start();
-            return texts;
+            timer_.Start();
+        }
+
+        public void Dispose()
+        {
+            timer_.Dispose();
         }
     }
 }

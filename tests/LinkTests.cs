@@ -97,9 +97,10 @@ namespace CalvaTo.Tests
         public void PortThatWillNotOpenLeavesTheFormDisconnected()
         {
             Ui.Run(form => {
-                var texts = Ui.AnswerMessageBoxes(DialogResult.OK);
-                form.Get<ToolStripButton>("tsbtnConnect").PerformClick();
-                Assert.Single(texts);
+                using (var boxes = new MessageBoxAnswers(DialogResult.OK)) {
+                    form.Get<ToolStripButton>("tsbtnConnect").PerformClick();
+                    Assert.Single(boxes.Texts);
+                }
                 Assert.Equal("NotConnected", form.Get<object>("AppState").ToString());
                 Assert.Equal("", form.Log());
             });
