@@ -1327,6 +1327,8 @@ namespace CalvaTo
                     ComList.DefectivePixel_Detect,
                     threshold,
                     setAssistFunc);
+                // SAVE asks before it overwrites the table that this detection changed.
+                this.hasExecutedDetectDefectivePixels_ = true;
             };
             #endregion
 
