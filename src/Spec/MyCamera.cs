@@ -1,10 +1,8 @@
 namespace CalvaTo.Spec
 {
-	//! Argument of the version read: which version is asked for.
+	//! Argument of the version read: 1 asks for the firmware, 2 for the FPGA version.
 	enum VerIndex
 	{
-		Firmware = 1,
-		FPGA = 2,
 		CommandVer = 3,
 	}
 

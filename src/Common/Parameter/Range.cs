@@ -5,18 +5,18 @@ namespace CalvaTo.Common.Parameter
 	//! Closed range of values, both ends included.
 	class Range<T> where T : IComparable<T>
 	{
+		private readonly T min_;
+		private readonly T max_;
+
 		public Range(T min, T max)
 		{
-			Min = min;
-			Max = max;
+			min_ = min;
+			max_ = max;
 		}
-
-		public T Min { get; private set; }
-		public T Max { get; private set; }
 
 		public bool Include(T value)
 		{
-			return Min.CompareTo(value) <= 0 && value.CompareTo(Max) <= 0;
+			return min_.CompareTo(value) <= 0 && value.CompareTo(max_) <= 0;
 		}
 	}
 }
