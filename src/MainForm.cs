@@ -779,7 +779,7 @@ namespace CalvaTo
         private void HandleReply(SendData data, string receive)
         {
             var commands = ComUtil.ParseCommand(data.Command);
-            var isVersion = commands[0] == "GVI" || (commands[0] == "GU" && 1 < commands.Length && commands[1] == "721");
+            var isVersion = data.Command.StartsWith(this.GetVersionCommand() + " ");
             switch (data.Reason)
             {
                 case SendReason.RefreshAll:

@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.Reflection;
 using System.Windows.Forms;
 using CalvaTo.Spec;
 using Xunit;
@@ -9,11 +8,6 @@ namespace CalvaTo.Tests
 {
     public class AeImageTests
     {
-        private static void Raise(Control control, string handler, EventArgs e)
-        {
-            typeof(Control).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
-        }
-
         [Fact]
         public void VideoFormatIsSentShownAndSetsTheShutterRange()
         {
@@ -89,9 +83,9 @@ namespace CalvaTo.Tests
                     // From the corner of cell (2, 3) to the corner of cell (6, 5).
                     var from = new Point(3 + cellWidth * 2, 3 + cellHeight * 3);
                     var to = new Point(3 + cellWidth * 6, 3 + cellHeight * 5);
-                    Raise(grid, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, from.X, from.Y, 0));
-                    Raise(grid, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, to.X, to.Y, 0));
-                    Raise(grid, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, to.X, to.Y, 0));
+                    Ui.Raise(grid, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, from.X, from.Y, 0));
+                    Ui.Raise(grid, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, to.X, to.Y, 0));
+                    Ui.Raise(grid, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, to.X, to.Y, 0));
                     form.Idle();
                     Assert.Equal(new Rectangle(2, 3, 4, 2), form.Get<Rectangle>("aeSpotArea_"));
                     Assert.Equal(2m, form.Get<NumericUpDown>("nud_AE_SpotBlock_X").Value);
@@ -100,8 +94,8 @@ namespace CalvaTo.Tests
                     Assert.Contains("SU 1542 2 3 4 2\nOK\n", form.Log());
 
                     // A drag inside one cell leaves the area as it was.
-                    Raise(grid, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, from.X + 1, from.Y + 1, 0));
-                    Raise(grid, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, from.X + 2, from.Y + 2, 0));
+                    Ui.Raise(grid, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, from.X + 1, from.Y + 1, 0));
+                    Ui.Raise(grid, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, from.X + 2, from.Y + 2, 0));
                     form.Idle();
                     Assert.Equal(new Rectangle(2, 3, 4, 2), form.Get<Rectangle>("aeSpotArea_"));
                 });

@@ -147,6 +147,12 @@ namespace CalvaTo.Tests
                 .Invoke(form, args);
         }
 
+        /// <summary>Raises an event of a control as Windows Forms does, through its On method.</summary>
+        public static void Raise(Control control, string handler, EventArgs e)
+        {
+            typeof(Control).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
+        }
+
         public static void Connect(this MainForm form)
         {
             form.Get<ToolStripButton>("tsbtnConnect").PerformClick();

@@ -56,8 +56,7 @@ namespace CalvaTo.Tests
                     form.Connect();
                     var input = form.Get<ComboBox>("cboCommandInput");
                     input.Text = "SU 1544 15";
-                    typeof(Control).GetMethod("OnKeyPress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                        .Invoke(input, new object[] { new KeyPressEventArgs('\r') });
+                    Ui.Raise(input, "OnKeyPress", new KeyPressEventArgs('\r'));
                     form.Idle();
                     Assert.Equal("SU 1544 15", input.Items[0]);
                     Assert.Equal("", input.Text);
