@@ -225,8 +225,9 @@ namespace CalvaTo
             g.Clear(Color.White);
 
             // background
-            g.DrawRectangle(new Pen(Color.FromArgb(240, 240, 240)),
-                new Rectangle(stX, stY, width - 1, height - 1));
+            using (var pen = new Pen(Color.FromArgb(240, 240, 240))) {
+                g.DrawRectangle(pen, new Rectangle(stX, stY, width - 1, height - 1));
+            }
 
             // horizontal lines
             int y = stY;
@@ -266,7 +267,9 @@ namespace CalvaTo
             // drag area
             if (this.dragStarted_ && 0 < this.dragArea_.Width && 0 < this.dragArea_.Height) {
                 var color = Color.FromArgb(64, Color.Blue);
-                g.FillRectangle(new SolidBrush(color), this.dragArea_);
+                using (var brush = new SolidBrush(color)) {
+                    g.FillRectangle(brush, this.dragArea_);
+                }
             }
         }
 
@@ -695,6 +698,7 @@ namespace CalvaTo
                 while (0 < this.sendQueue_.Count) {
                     Thread.Sleep(50);
                     if (cnt != this.sendQueue_.Count) {
+                        cnt = this.sendQueue_.Count;
                         startTime = DateTime.Now;
                         continue;
                     }
@@ -711,6 +715,7 @@ namespace CalvaTo
                 while (0 < this.echoBackQueue_.Count) {
                     Thread.Sleep(50);
                     if (cnt != this.echoBackQueue_.Count) {
+                        cnt = this.echoBackQueue_.Count;
                         startTime = DateTime.Now;
                         continue;
                     }

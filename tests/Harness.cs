@@ -49,6 +49,12 @@ namespace CalvaTo.Tests
             }
         }
 
+        /// <summary>From now on the stand-in answers nothing, as a camera that has hung.</summary>
+        public void Stall()
+        {
+            Process.Start("kill", "-STOP " + socat_.Id).WaitForExit();
+        }
+
         public void Dispose()
         {
             socat_.Kill();

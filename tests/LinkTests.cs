@@ -93,6 +93,25 @@ namespace CalvaTo.Tests
         }
 
         [Fact]
+        public void CameraThatStopsAnsweringDuringARefreshTimesOut()
+        {
+            using (var camera = new StandInCamera()) {
+                Ui.Run(form => {
+                    form.Connect();
+                    form.Get<TextBox>("txtLog").Clear();
+                    using (var boxes = new MessageBoxAnswers(DialogResult.OK)) {
+                        form.Get<ToolStripButton>("tsbtnRefresh").PerformClick();
+                        // The camera answers the first reads of the refresh, then nothing more.
+                        Ui.Until(() => form.Log().Contains("GU 1541\n"));
+                        camera.Stall();
+                        Ui.Until(() => boxes.Texts.Contains("Time Out!"));
+                    }
+                    Assert.Equal("NotConnected", form.Get<object>("AppState").ToString());
+                });
+            }
+        }
+
+        [Fact]
         public void PortThatWillNotOpenLeavesTheFormDisconnected()
         {
             Ui.Run(form => {
