@@ -240,10 +240,10 @@ namespace CalvaTo {
             this.btn_Camera_Restore = new System.Windows.Forms.Button();
             this.btn_Camera_Save = new System.Windows.Forms.Button();
             this.panel3 = new System.Windows.Forms.Panel();
-            this.rb_Camera_Cannel_1 = new System.Windows.Forms.RadioButton();
-            this.rb_Camera_Cannel_2 = new System.Windows.Forms.RadioButton();
-            this.rb_Camera_Cannel_3 = new System.Windows.Forms.RadioButton();
-            this.rb_Camera_Cannel_4 = new System.Windows.Forms.RadioButton();
+            this.rb_Camera_Channel_1 = new System.Windows.Forms.RadioButton();
+            this.rb_Camera_Channel_2 = new System.Windows.Forms.RadioButton();
+            this.rb_Camera_Channel_3 = new System.Windows.Forms.RadioButton();
+            this.rb_Camera_Channel_4 = new System.Windows.Forms.RadioButton();
             this.groupBox9 = new System.Windows.Forms.GroupBox();
             this.btn_Camera_LTC_Reset = new System.Windows.Forms.Button();
             this.rb_Camera_LTCMode_On = new System.Windows.Forms.RadioButton();
@@ -2788,58 +2788,58 @@ namespace CalvaTo {
             // 
             // panel3
             // 
-            this.panel3.Controls.Add(this.rb_Camera_Cannel_1);
-            this.panel3.Controls.Add(this.rb_Camera_Cannel_2);
-            this.panel3.Controls.Add(this.rb_Camera_Cannel_3);
-            this.panel3.Controls.Add(this.rb_Camera_Cannel_4);
+            this.panel3.Controls.Add(this.rb_Camera_Channel_1);
+            this.panel3.Controls.Add(this.rb_Camera_Channel_2);
+            this.panel3.Controls.Add(this.rb_Camera_Channel_3);
+            this.panel3.Controls.Add(this.rb_Camera_Channel_4);
             this.panel3.Location = new System.Drawing.Point(16, 15);
             this.panel3.Name = "panel3";
             this.panel3.Size = new System.Drawing.Size(143, 30);
             this.panel3.TabIndex = 0;
             // 
-            // rb_Camera_Cannel_1
+            // rb_Camera_Channel_1
             // 
-            this.rb_Camera_Cannel_1.AutoSize = true;
-            this.rb_Camera_Cannel_1.Location = new System.Drawing.Point(0, 7);
-            this.rb_Camera_Cannel_1.Name = "rb_Camera_Cannel_1";
-            this.rb_Camera_Cannel_1.Size = new System.Drawing.Size(29, 16);
-            this.rb_Camera_Cannel_1.TabIndex = 0;
-            this.rb_Camera_Cannel_1.TabStop = true;
-            this.rb_Camera_Cannel_1.Text = "1";
-            this.rb_Camera_Cannel_1.UseVisualStyleBackColor = true;
+            this.rb_Camera_Channel_1.AutoSize = true;
+            this.rb_Camera_Channel_1.Location = new System.Drawing.Point(0, 7);
+            this.rb_Camera_Channel_1.Name = "rb_Camera_Channel_1";
+            this.rb_Camera_Channel_1.Size = new System.Drawing.Size(29, 16);
+            this.rb_Camera_Channel_1.TabIndex = 0;
+            this.rb_Camera_Channel_1.TabStop = true;
+            this.rb_Camera_Channel_1.Text = "1";
+            this.rb_Camera_Channel_1.UseVisualStyleBackColor = true;
             // 
-            // rb_Camera_Cannel_2
+            // rb_Camera_Channel_2
             // 
-            this.rb_Camera_Cannel_2.AutoSize = true;
-            this.rb_Camera_Cannel_2.Location = new System.Drawing.Point(37, 7);
-            this.rb_Camera_Cannel_2.Name = "rb_Camera_Cannel_2";
-            this.rb_Camera_Cannel_2.Size = new System.Drawing.Size(29, 16);
-            this.rb_Camera_Cannel_2.TabIndex = 1;
-            this.rb_Camera_Cannel_2.TabStop = true;
-            this.rb_Camera_Cannel_2.Text = "2";
-            this.rb_Camera_Cannel_2.UseVisualStyleBackColor = true;
+            this.rb_Camera_Channel_2.AutoSize = true;
+            this.rb_Camera_Channel_2.Location = new System.Drawing.Point(37, 7);
+            this.rb_Camera_Channel_2.Name = "rb_Camera_Channel_2";
+            this.rb_Camera_Channel_2.Size = new System.Drawing.Size(29, 16);
+            this.rb_Camera_Channel_2.TabIndex = 1;
+            this.rb_Camera_Channel_2.TabStop = true;
+            this.rb_Camera_Channel_2.Text = "2";
+            this.rb_Camera_Channel_2.UseVisualStyleBackColor = true;
             // 
-            // rb_Camera_Cannel_3
+            // rb_Camera_Channel_3
             // 
-            this.rb_Camera_Cannel_3.AutoSize = true;
-            this.rb_Camera_Cannel_3.Location = new System.Drawing.Point(74, 7);
-            this.rb_Camera_Cannel_3.Name = "rb_Camera_Cannel_3";
-            this.rb_Camera_Cannel_3.Size = new System.Drawing.Size(29, 16);
-            this.rb_Camera_Cannel_3.TabIndex = 2;
-            this.rb_Camera_Cannel_3.TabStop = true;
-            this.rb_Camera_Cannel_3.Text = "3";
-            this.rb_Camera_Cannel_3.UseVisualStyleBackColor = true;
+            this.rb_Camera_Channel_3.AutoSize = true;
+            this.rb_Camera_Channel_3.Location = new System.Drawing.Point(74, 7);
+            this.rb_Camera_Channel_3.Name = "rb_Camera_Channel_3";
+            this.rb_Camera_Channel_3.Size = new System.Drawing.Size(29, 16);
+            this.rb_Camera_Channel_3.TabIndex = 2;
+            this.rb_Camera_Channel_3.TabStop = true;
+            this.rb_Camera_Channel_3.Text = "3";
+            this.rb_Camera_Channel_3.UseVisualStyleBackColor = true;
             // 
-            // rb_Camera_Cannel_4
+            // rb_Camera_Channel_4
             // 
-            this.rb_Camera_Cannel_4.AutoSize = true;
-            this.rb_Camera_Cannel_4.Location = new System.Drawing.Point(111, 7);
-            this.rb_Camera_Cannel_4.Name = "rb_Camera_Cannel_4";
-            this.rb_Camera_Cannel_4.Size = new System.Drawing.Size(29, 16);
-            this.rb_Camera_Cannel_4.TabIndex = 3;
-            this.rb_Camera_Cannel_4.TabStop = true;
-            this.rb_Camera_Cannel_4.Text = "4";
-            this.rb_Camera_Cannel_4.UseVisualStyleBackColor = true;
+            this.rb_Camera_Channel_4.AutoSize = true;
+            this.rb_Camera_Channel_4.Location = new System.Drawing.Point(111, 7);
+            this.rb_Camera_Channel_4.Name = "rb_Camera_Channel_4";
+            this.rb_Camera_Channel_4.Size = new System.Drawing.Size(29, 16);
+            this.rb_Camera_Channel_4.TabIndex = 3;
+            this.rb_Camera_Channel_4.TabStop = true;
+            this.rb_Camera_Channel_4.Text = "4";
+            this.rb_Camera_Channel_4.UseVisualStyleBackColor = true;
             // 
             // groupBox9
             // 
@@ -3396,10 +3396,10 @@ namespace CalvaTo {
         private System.Windows.Forms.Button btn_Camera_Restore;
         private System.Windows.Forms.Button btn_Camera_Save;
         private System.Windows.Forms.Panel panel3;
-        private System.Windows.Forms.RadioButton rb_Camera_Cannel_1;
-        private System.Windows.Forms.RadioButton rb_Camera_Cannel_2;
-        private System.Windows.Forms.RadioButton rb_Camera_Cannel_3;
-        private System.Windows.Forms.RadioButton rb_Camera_Cannel_4;
+        private System.Windows.Forms.RadioButton rb_Camera_Channel_1;
+        private System.Windows.Forms.RadioButton rb_Camera_Channel_2;
+        private System.Windows.Forms.RadioButton rb_Camera_Channel_3;
+        private System.Windows.Forms.RadioButton rb_Camera_Channel_4;
         private System.Windows.Forms.GroupBox groupBox9;
         private System.Windows.Forms.Button btn_Camera_LTC_Reset;
         private System.Windows.Forms.RadioButton rb_Camera_LTCMode_On;

@@ -257,10 +257,10 @@ namespace CalvaTo
             
             for (int v = 0; v < spotArea.Height; v++) {
                 for (int h = 0; h < spotArea.Width; h++) {
-                    var statX = stX + (spotArea.X + h) * horGapW;
-                    var statY = stY + (spotArea.Y + v) * verGapW;
-                    g.FillRectangle(Brushes.LightBlue, new Rectangle(statX, statY, horGapW, verGapW));
-                    g.DrawRectangle(Pens.Blue, new Rectangle(statX, statY, horGapW, verGapW));
+                    var cellX = stX + (spotArea.X + h) * horGapW;
+                    var cellY = stY + (spotArea.Y + v) * verGapW;
+                    g.FillRectangle(Brushes.LightBlue, new Rectangle(cellX, cellY, horGapW, verGapW));
+                    g.DrawRectangle(Pens.Blue, new Rectangle(cellX, cellY, horGapW, verGapW));
                 }
             }
 
@@ -277,17 +277,17 @@ namespace CalvaTo
         {
             // At most one tooltip per control. A second show call while one is active is ignored
             // until HideLimitErrorAlert removes the entry.
-            if (!this.alertToolTipTalbe_.ContainsKey(sender)) {
+            if (!this.alertToolTipTable_.ContainsKey(sender)) {
                 var tip = new ToolTip();
                 tip.Show(text, sender, 2000);
-                this.alertToolTipTalbe_[sender] = tip;
+                this.alertToolTipTable_[sender] = tip;
             }
         }
         private void HideLimitErrorAlert(IWin32Window sender)
         {
-            if (this.alertToolTipTalbe_.ContainsKey(sender)) {
-                this.alertToolTipTalbe_[sender].RemoveAll();
-                this.alertToolTipTalbe_.Remove(sender);
+            if (this.alertToolTipTable_.ContainsKey(sender)) {
+                this.alertToolTipTable_[sender].RemoveAll();
+                this.alertToolTipTable_.Remove(sender);
             }
         }
 
@@ -330,12 +330,12 @@ namespace CalvaTo
             this.WaitReceivedDataProcessing();
         }
 
-        private void RefreshWbGainContols(int waitTime_msec, SendReason reason)
+        private void RefreshWbGainControls(int waitTime_msec, SendReason reason)
         {
-            this.RefreshWbGainContols(waitTime_msec, reason, () => { ; });
+            this.RefreshWbGainControls(waitTime_msec, reason, () => { ; });
         }
 
-        private void RefreshWbGainContols(int waitTime_msec, SendReason reason, Action onCompleted)
+        private void RefreshWbGainControls(int waitTime_msec, SendReason reason, Action onCompleted)
         {
             // cannot change while sending and modifying
             if (this.CurrentSendReason != SendReason.UserOperation) {
@@ -668,7 +668,7 @@ namespace CalvaTo
             this.WaitAndRefresh(waitTime_msec, onWaited, () => { ; });
         }
 
-        private void WaitAndRefresh(int waitTime_msec, Action onWaited, Action onCompleated)
+        private void WaitAndRefresh(int waitTime_msec, Action onWaited, Action onCompleted)
         {
             // Input after a busy.
             // This is proceeding without Receive response.
@@ -676,7 +676,7 @@ namespace CalvaTo
             stepTimer.Tick += (sender, e) => {
                 (sender as Timer).Stop();
                 onWaited();
-                this.WaitReceivedDataProcessing(onCompleated);
+                this.WaitReceivedDataProcessing(onCompleted);
             };
             stepTimer.Start();
         }
@@ -799,14 +799,14 @@ namespace CalvaTo
             var cmd = string.Format("{0} {1}", this.GetVersionCommand(), (int) VerIndex.CommandVer);
             this.CurrentSendReason = SendReason.CheckCommandVer;
 
-            string receivedCommandVer_ = "";
+            string receivedCommandVer = "";
             this.SendCommand(cmd, SendReason.CheckCommandVer);
             this.WaitPromptAndRefresh(timeout_msec, () => {
                 // compare the specified version and the current version.
                 var target = uint.Parse(MyCamera.TARGET_COMMAND_VER.Substring(2), System.Globalization.NumberStyles.AllowHexSpecifier);
                 try {
-                    var current  = 2 < receivedCommandVer_.Length
-                        ? uint.Parse(receivedCommandVer_.Substring(2), System.Globalization.NumberStyles.AllowHexSpecifier)
+                    var current  = 2 < receivedCommandVer.Length
+                        ? uint.Parse(receivedCommandVer.Substring(2), System.Globalization.NumberStyles.AllowHexSpecifier)
                         : 0;
                 } catch (SystemException ) {
                 }

@@ -573,7 +573,7 @@ namespace CalvaTo
 
                         // 34 frames 後に取得
                         var msecForWait = (int)(34 / this.FramePerSec * 1000);
-                        this.RefreshWbGainContols(
+                        this.RefreshWbGainControls(
                             msecForWait,
                             SendReason.OnePushWB,
                             onCompleted);
@@ -793,7 +793,7 @@ namespace CalvaTo
 
                 // When the list is refilled, the index is kept by position, not by name. With HDR
                 // filtering, the same index can name a different range.
-                var index2 = this.cbo_Image_DRange.SelectedIndex;
+                var dRangeIndex = this.cbo_Image_DRange.SelectedIndex;
                 this.cbo_Image_DRange.Items.Clear();
                 this.cbo_Image_DRange.Items.AddRange(
                     MyImage.DRangeInfoArray
@@ -801,7 +801,7 @@ namespace CalvaTo
                     .Select(x => x.name)
                     .ToArray());
                 this.cbo_Image_DRange.SelectedIndex =
-                    Math.Min(index2, this.cbo_Image_DRange.Items.Count - 1);
+                    Math.Min(dRangeIndex, this.cbo_Image_DRange.Items.Count - 1);
             };
             #endregion
 
@@ -1098,10 +1098,10 @@ namespace CalvaTo
             #region 変数・関数の宣言・定義
             var channelRadios = new RadioButton[]
             {
-                this.rb_Camera_Cannel_1,
-                this.rb_Camera_Cannel_2,
-                this.rb_Camera_Cannel_3,
-                this.rb_Camera_Cannel_4
+                this.rb_Camera_Channel_1,
+                this.rb_Camera_Channel_2,
+                this.rb_Camera_Channel_3,
+                this.rb_Camera_Channel_4
             };
             #endregion
 

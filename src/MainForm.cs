@@ -28,7 +28,7 @@ namespace CalvaTo
         private Rectangle dragArea_;
         private Rectangle aeSpotArea_;
 
-        private readonly Dictionary<IWin32Window, ToolTip> alertToolTipTalbe_ = new Dictionary<IWin32Window, ToolTip>();
+        private readonly Dictionary<IWin32Window, ToolTip> alertToolTipTable_ = new Dictionary<IWin32Window, ToolTip>();
         private readonly Dictionary<object, int> valueChangedRequestTable_ = new Dictionary<object, int>();
         private readonly Dictionary<object, Action> valueChangedActionTable_ = new Dictionary<object, Action>();
         private readonly Dictionary<object, Timer> requestWatcherTable_ = new Dictionary<object, Timer>();
@@ -90,8 +90,8 @@ namespace CalvaTo
                         // The reply is used directly as the drop-down item index, so it must lie
                         // between zero and the item count minus one; with six items, 0 to 5 are
                         // accepted.
-                        var transfarRange = new Range<int>(0, count - 1);
-                        if (transfarRange.Include(format))
+                        var formatRange = new Range<int>(0, count - 1);
+                        if (formatRange.Include(format))
                         {
                             SelectedVideoFormatIndex = format;
                             // The change handler is raised by hand with the selected item so the
@@ -118,10 +118,10 @@ namespace CalvaTo
                         // The gain reply is a fixed-point value, accepted from zero up to the
                         // value for 48 dB, then turned into a track bar position.
                         var fixedGainRange = new Range<int>(0, MyAe.DecibelsToFixedGain(48.0));
-                        int responceFixedGain = Convert.ToInt32(receive);
-                        if (fixedGainRange.Include(responceFixedGain))
+                        int responseFixedGain = Convert.ToInt32(receive);
+                        if (fixedGainRange.Include(responseFixedGain))
                         {
-                            trb_AE_GainValue.Value = MyAe.FixedGainToIndex(responceFixedGain);
+                            trb_AE_GainValue.Value = MyAe.FixedGainToIndex(responseFixedGain);
                             return;
                         }
 
@@ -130,10 +130,10 @@ namespace CalvaTo
                 case ComList.AE_MaxGain:
                     {
                         var fixedGainRange = new Range<int>(0, MyAe.DecibelsToFixedGain(48.0));
-                        int responceFixedGain = Convert.ToInt32(receive);
-                        if (fixedGainRange.Include(responceFixedGain))
+                        int responseFixedGain = Convert.ToInt32(receive);
+                        if (fixedGainRange.Include(responseFixedGain))
                         {
-                            trb_AE_MaxGain.Value = MyAe.FixedGainToIndex(responceFixedGain);
+                            trb_AE_MaxGain.Value = MyAe.FixedGainToIndex(responseFixedGain);
                             return;
                         }
 
@@ -447,10 +447,10 @@ namespace CalvaTo
                     {
                         var targets = new[]
                         {
-                            rb_Camera_Cannel_1,
-                            rb_Camera_Cannel_2,
-                            rb_Camera_Cannel_3,
-                            rb_Camera_Cannel_4
+                            rb_Camera_Channel_1,
+                            rb_Camera_Channel_2,
+                            rb_Camera_Channel_3,
+                            rb_Camera_Channel_4
                         };
                         RefreshRadioButton(targets, receive);
                         break;
@@ -626,7 +626,7 @@ namespace CalvaTo
         private void OnWbManualBankChanged(object sender, EventArgs e)
         {
             // The R/B gains of the bank just chosen are read back.
-            this.RefreshWbGainContols(0, SendReason.WbBankChanged);
+            this.RefreshWbGainControls(0, SendReason.WbBankChanged);
         }
 
         private void RefreshTrackBar(TrackBar target, string receive)

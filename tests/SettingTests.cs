@@ -75,7 +75,7 @@ namespace CalvaTo.Tests
                     var speed = form.Get<TrackBar>("trb_AE_AeSpeed");
                     speed.Value = 3;
                     form.Idle();
-                    form.Get<RadioButton>("rb_Camera_Cannel_2").Checked = true;
+                    form.Get<RadioButton>("rb_Camera_Channel_2").Checked = true;
                     Click(form, "btn_Camera_Save");
                     Assert.Contains("SU 706 1\nOK\nSU 705 1\nOK\n", form.Log());
                     Assert.True(form.Get<Button>("btn_Camera_Save").Enabled);
@@ -85,7 +85,7 @@ namespace CalvaTo.Tests
                     Click(form, "btn_Camera_Load");
                     Assert.Contains("SU 707 1\nOK\n", form.Log());
                     Assert.Equal(3, speed.Value);
-                    Assert.True(form.Get<RadioButton>("rb_Camera_Cannel_2").Checked);
+                    Assert.True(form.Get<RadioButton>("rb_Camera_Channel_2").Checked);
                 });
             }
         }

@@ -17,9 +17,9 @@ namespace CalvaTo.Spec
         {
             // The two opening queries differ by mode: "GVI 1"/"GVI 2" when isPrivate, else "GU 721
             // 1"/"GU 721 2".
-            var overSubjectStr = isPrivate ? "GVI" : "GU 721";
-            yield return string.Format("{0} {1}", overSubjectStr, 1);
-            yield return string.Format("{0} {1}", overSubjectStr, 2);
+            var versionCommand = isPrivate ? "GVI" : "GU 721";
+            yield return string.Format("{0} {1}", versionCommand, 1);
+            yield return string.Format("{0} {1}", versionCommand, 2);
 
             // Each entry becomes "GU <code>" with no arguments. Adding a setting here makes it
             // part of every full refresh.

@@ -166,10 +166,10 @@ namespace CalvaTo.Spec
             var beforeDecibels = (int)(6.0 * Math.Log(1.0 * fixedGain / 65536.0) / Math.Log(2) / DECIBELS_PER_STEP) * DECIBELS_PER_STEP;
             var afterDecibels = beforeDecibels + 1.0;
             // Picks whichever of the two whole-dB candidates maps back closer to fixedGain.
-            var isBeforeEleganter = Math.Abs(DecibelsToFixedGain(beforeDecibels) - fixedGain) < Math.Abs(DecibelsToFixedGain(afterDecibels) - fixedGain);
+            var isBeforeCloser = Math.Abs(DecibelsToFixedGain(beforeDecibels) - fixedGain) < Math.Abs(DecibelsToFixedGain(afterDecibels) - fixedGain);
 
             // Clamped to the range 0 to 48 dB.
-            return Math.Max(0, Math.Min(DECIBELS_MAX, isBeforeEleganter ? beforeDecibels : afterDecibels));
+            return Math.Max(0, Math.Min(DECIBELS_MAX, isBeforeCloser ? beforeDecibels : afterDecibels));
 		}
 
 		//! Retrieves a gain index from a gain fixed value.

@@ -58,11 +58,11 @@ namespace CalvaTo.Spec
         /// <summary>
         /// Same layout as edge level: 0 is off and 1 to 7 are levels.
         /// </summary>
-        public const int COLOR_SUPPRESIION_OFF = 0;
-        public const int COLOR_SUPPRESIION_MIN = 1;
-		public const int COLOR_SUPPRESIION_MAX = 7;
-        public const int COLOR_SUPPRESIION_SMALL_CHANGE = 1;
-        public const int COLOR_SUPPRESIION_LARGE_CHANGE = 1;
+        public const int COLOR_SUPPRESSION_OFF = 0;
+        public const int COLOR_SUPPRESSION_MIN = 1;
+		public const int COLOR_SUPPRESSION_MAX = 7;
+        public const int COLOR_SUPPRESSION_SMALL_CHANGE = 1;
+        public const int COLOR_SUPPRESSION_LARGE_CHANGE = 1;
 
         /// <summary>
         /// Pedestal is symmetric around 0. Gain and saturation below run from 0 to 200.
