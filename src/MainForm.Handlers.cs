@@ -378,7 +378,7 @@ namespace CalvaTo
         /// <param name="defaultIndex">default initialized value</param>
         private void InitShutterValueControl(TrackBar trb, NumericUpDown nud, Label lbl, int max, int defaultIndex)
         {
-            UiUtil.Init(trb, nud, 0, max, defaultIndex, 1, 4);
+            UiUtil.Init(trb, nud, 0, max, defaultIndex, MyAe.SHUTTER_VALUE_SMALL_CHANGE, MyAe.SHUTTER_VALUE_LARGE_CHANGE);
             this.AddValueChangedHandler(trb, () => { 
                 // send value
                 var val = MyAe.ShutterSpeedTable[this.trb_AE_ShutterValue.Value].fixedValue;
@@ -401,7 +401,7 @@ namespace CalvaTo
         /// <param name="defaultIndex">default initialized value</param>
         private void InitShutterLimitControl(TrackBar trb, NumericUpDown nud, Label lbl, int max, int defaultIndex, Action sendAction)
         {
-            UiUtil.Init(trb, nud, 0, max, defaultIndex, 1, 4);
+            UiUtil.Init(trb, nud, 0, max, defaultIndex, MyAe.SHUTTER_VALUE_SMALL_CHANGE, MyAe.SHUTTER_VALUE_LARGE_CHANGE);
             EventHandler dispLabel = (sender, e) =>
             {
                 // display label
@@ -427,7 +427,7 @@ namespace CalvaTo
         {
             int min = 0;
             int max = 48;
-            UiUtil.Init(trb, nud, min, max, defaultIndex, 1, 4);
+            UiUtil.Init(trb, nud, min, max, defaultIndex, MyAe.GAIN_VALUE_SMALL_CHANGE, MyAe.GAIN_VALUE_LARGE_CHANGE);
             EventHandler dispLabel = (sender, e) =>
             {
                 // display label
@@ -468,7 +468,7 @@ namespace CalvaTo
         private void InitWbGainControl(ComList id, TrackBar trb, NumericUpDown nud)
         {
             // WB gain range is 100 to 1600, with a default of 100.
-            UiUtil.Init(trb, nud, 100, 1600, 100, 1, 5);
+            UiUtil.Init(trb, nud, MyWb.GAIN_MIN, MyWb.GAIN_MAX, 100, MyWb.GAIN_SMALL_CHANGE, MyWb.GAIN_LARGE_CHANGE);
             this.AddValueChangedHandler(trb, () => {
                 SendSuCommand(id, trb.Value);
             });
@@ -483,7 +483,7 @@ namespace CalvaTo
         private void InitPedestalControl(ComList id, TrackBar trb, NumericUpDown nud)
         {
             // Pedestal range is -100 to 100, centered on 0.
-            UiUtil.Init(trb, nud, -100, 100, 0, 1, 10);
+            UiUtil.Init(trb, nud, MyImage.PEDESTAL_MIN, MyImage.PEDESTAL_MAX, 0, MyImage.PEDESTAL_SMALL_CHANGE, MyImage.PEDESTAL_LARGE_CHANGE);
             this.AddValueChangedHandler(trb, () => {
                 SendSuCommand(id, trb.Value);
             });
@@ -497,7 +497,7 @@ namespace CalvaTo
         /// <param name="nud">NumericUpDown control</param>
         private void InitGainControl(ComList id, TrackBar trb, NumericUpDown nud)
         {
-            UiUtil.Init(trb, nud, 0, 200, 100, 1, 5);
+            UiUtil.Init(trb, nud, MyImage.GAIN_MIN, MyImage.GAIN_MAX, 100, MyImage.GAIN_SMALL_CHANGE, MyImage.GAIN_LARGE_CHANGE);
             this.AddValueChangedHandler(trb, () => {
                 SendSuCommand(id, trb.Value);
             });
@@ -554,10 +554,10 @@ namespace CalvaTo
         {
             // Full-grid limits are used while all four values are rewritten together; X/Y start at
             // 0 and run to 15, Width/Height run to 16.
-            this.nud_AE_SpotBlock_X      .Maximum = 15;
-            this.nud_AE_SpotBlock_Y      .Maximum = 15;
-            this.nud_AE_SpotBlock_Width  .Maximum = 16;
-            this.nud_AE_SpotBlock_Height .Maximum = 16;
+            this.nud_AE_SpotBlock_X      .Maximum = MyAe.SPOT_BLOCK_X_MAX;
+            this.nud_AE_SpotBlock_Y      .Maximum = MyAe.SPOT_BLOCK_Y_MAX;
+            this.nud_AE_SpotBlock_Width  .Maximum = MyAe.SPOT_BLOCK_WIDTH_MAX;
+            this.nud_AE_SpotBlock_Height .Maximum = MyAe.SPOT_BLOCK_HEIGHT_MAX;
         }
         private void UpdateSpotBlockAreaLimit()
         {
@@ -570,19 +570,19 @@ namespace CalvaTo
             // Each maximum depends on the other axis value, so that position plus size never goes
             // past 16 cells. For example, X=10 limits Width to 6, and Width=4 limits X to 12. Each
             // maximum is written only when it changes, to avoid extra ValueChanged events.
-            int wMax = 16 - width;
+            int wMax = MyAe.SPOT_BLOCK_WIDTH_MAX - width;
             if (this.nud_AE_SpotBlock_X.Maximum != wMax) {
                 this.nud_AE_SpotBlock_X.Maximum = wMax;
             }
-            int hMax = 16 - height;
+            int hMax = MyAe.SPOT_BLOCK_HEIGHT_MAX - height;
             if (this.nud_AE_SpotBlock_Y.Maximum != hMax) {
                 this.nud_AE_SpotBlock_Y.Maximum = hMax;
             }
-            int xMax = 16 - x;
+            int xMax = MyAe.SPOT_BLOCK_WIDTH_MAX - x;
             if (this.nud_AE_SpotBlock_Width.Maximum != xMax) {
                 this.nud_AE_SpotBlock_Width.Maximum = xMax;
             }
-            int yMax = 16 - y;
+            int yMax = MyAe.SPOT_BLOCK_HEIGHT_MAX - y;
             if (this.nud_AE_SpotBlock_Height.Maximum != yMax) {
                 this.nud_AE_SpotBlock_Height.Maximum = yMax;
             }

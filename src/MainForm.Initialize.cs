@@ -145,7 +145,7 @@ namespace CalvaTo
                 // fires CheckedChanged, which would otherwise send a second command.
                 if (this.rb_AE_ShutterMode_Auto.Checked)
                 {
-                    this.SendSuCommand(ComList.AE_ShutterMode, 1);
+                    this.SendSuCommand(ComList.AE_ShutterMode, MyAe.SHUTTER_MODE_AUTO);
                 }
             };
             this.rb_AE_ShutterMode_Manual.CheckedChanged += (sender, e) =>
@@ -156,7 +156,7 @@ namespace CalvaTo
 
                 if (this.rb_AE_ShutterMode_Manual.Checked)
                 {
-                    this.SendSuCommand(ComList.AE_ShutterMode, 0);
+                    this.SendSuCommand(ComList.AE_ShutterMode, MyAe.SHUTTER_MODE_MANUAL);
 
                     // Entering manual mode reads the current shutter back, so the control starts
                     // from the camera's actual value.
@@ -239,7 +239,7 @@ namespace CalvaTo
             {
                 if (this.rb_AE_GainMode_Auto.Checked)
                 {
-                    this.SendSuCommand(ComList.AE_GainMode, 1);
+                    this.SendSuCommand(ComList.AE_GainMode, MyAe.GAIN_MODE_AUTO);
                 }
             };
             this.rb_AE_GainMode_Manual.CheckedChanged += (sender, e) =>
@@ -248,7 +248,7 @@ namespace CalvaTo
 
                 if (this.rb_AE_GainMode_Manual.Checked)
                 {
-                    this.SendSuCommand(ComList.AE_GainMode, 0);
+                    this.SendSuCommand(ComList.AE_GainMode, MyAe.GAIN_MODE_MANUAL);
 
                     this.RefreshAeControl(
                         ComUtil.CreateGuCommand(ComList.AE_GainValue));
@@ -267,7 +267,7 @@ namespace CalvaTo
                     this.trb_AE_GainValue.Value * 1.0);
 
                 // 500.0db対策、GU 1539 0 が返ってくる不具合
-                fixedValue = Math.Min(fixedValue, 0xFB304B);
+                fixedValue = Math.Min(fixedValue, MyAe.GAIN_FIXED_VALUE_MAX);
 
                 this.SendSuCommand(ComList.AE_GainValue, fixedValue);
             };
@@ -283,7 +283,7 @@ namespace CalvaTo
             #region gain max
             // 48dB のインデックスを確認
             var gainMaxIndex = MyAe.FixedGainToIndex(
-                MyAe.DecibelsToFixedGain(48.0));
+                MyAe.DecibelsToFixedGain(MyAe.DECIBELS_MAX));
 
             Action gainMaxValueChanged = () =>
             {
@@ -293,7 +293,7 @@ namespace CalvaTo
                     this.trb_AE_MaxGain.Value * 1.0);
 
                 // 500.0db対策、GU 1539 0 が返ってくる不具合
-                fixedValue = Math.Min(fixedValue, 0xFB304B);
+                fixedValue = Math.Min(fixedValue, MyAe.GAIN_FIXED_VALUE_MAX);
 
                 this.SendSuCommand(ComList.AE_MaxGain, fixedValue);
             };
@@ -320,14 +320,14 @@ namespace CalvaTo
 
                 if (this.rb_AE_DC_IrisMode_Auto.Checked)
                 {
-                    this.SendSuCommand(ComList.AE_DC_IrisMode, 1);
+                    this.SendSuCommand(ComList.AE_DC_IrisMode, MyAe.DC_IRIS_MODE_AUTO);
                 }
             };
             this.rb_AE_DC_IrisMode_Open.CheckedChanged += (sender, e) =>
             {
                 if (this.rb_AE_DC_IrisMode_Open.Checked)
                 {
-                    this.SendSuCommand(ComList.AE_DC_IrisMode, 0);
+                    this.SendSuCommand(ComList.AE_DC_IrisMode, MyAe.DC_IRIS_MODE_OPEN);
                 }
             };
             #endregion
@@ -337,7 +337,8 @@ namespace CalvaTo
             UiUtil.Init(
                 this.trackBarDCIrisResponseSpeed,
                 this.numericUpDownDCIrisResponseSpeed,
-                0, 15, 8, 1, 1);
+                MyAe.DC_IRIS_RESPONSE_SPEED_MIN, MyAe.DC_IRIS_RESPONSE_SPEED_MAX, 8,
+                MyAe.DC_IRIS_RESPONSE_SPEED_SMALL_CHANGE, MyAe.DC_IRIS_RESPONSE_SPEED_LARGE_CHANGE);
 
             this.AddValueChangedHandler(
                 this.trackBarDCIrisResponseSpeed,
@@ -394,10 +395,10 @@ namespace CalvaTo
             pbx_AE_SpotBlock.MouseMove += pbx_AE_SpotBlock_MouseMove;
             pbx_AE_SpotBlock.MouseUp += pbx_AE_SpotBlock_MouseUp;
 
-            UiUtil.Init(nud_AE_SpotBlock_X, 0, 15, initialSpotBlockArea.X);
-            UiUtil.Init(nud_AE_SpotBlock_Y, 0, 15, initialSpotBlockArea.Y);
-            UiUtil.Init(nud_AE_SpotBlock_Width, 1, 16, initialSpotBlockArea.Width);
-            UiUtil.Init(nud_AE_SpotBlock_Height, 1, 16, initialSpotBlockArea.Height);
+            UiUtil.Init(nud_AE_SpotBlock_X, MyAe.SPOT_BLOCK_X_MIN, MyAe.SPOT_BLOCK_X_MAX, initialSpotBlockArea.X);
+            UiUtil.Init(nud_AE_SpotBlock_Y, MyAe.SPOT_BLOCK_Y_MIN, MyAe.SPOT_BLOCK_Y_MAX, initialSpotBlockArea.Y);
+            UiUtil.Init(nud_AE_SpotBlock_Width, MyAe.SPOT_BLOCK_WIDTH_MIN, MyAe.SPOT_BLOCK_WIDTH_MAX, initialSpotBlockArea.Width);
+            UiUtil.Init(nud_AE_SpotBlock_Height, MyAe.SPOT_BLOCK_HEIGHT_MIN, MyAe.SPOT_BLOCK_HEIGHT_MAX, initialSpotBlockArea.Height);
 
             nud_AE_SpotBlock_X.ValueChanged += spotBlockAreaValueChanged;
             nud_AE_SpotBlock_Y.ValueChanged += spotBlockAreaValueChanged;
@@ -412,13 +413,14 @@ namespace CalvaTo
             #region exposure compensation value
             {
                 // 起動時設定 0db
-                var defaultIndex = 12;
+                var defaultIndex = MyAe.EXP_COMP_VALUE_ZERO;
 
                 // トラックバー、数値入力欄初期化
                 UiUtil.Init(
                     this.trb_AE_ExpCompValue,
                     this.nud_AE_ExpCompValue,
-                    0, 24, defaultIndex, 1, 2);
+                    MyAe.EXP_COMP_VALUE_MIN, MyAe.EXP_COMP_VALUE_MAX, defaultIndex,
+                    MyAe.EXP_COMP_VALUE_SMALL_CHANGE, MyAe.EXP_COMP_VALUE_LARGE_CHANGE);
 
                 // GU で露出補正値を設定
                 Action sendAction = () =>
@@ -460,7 +462,8 @@ namespace CalvaTo
             UiUtil.Init(
                 this.trb_AE_AeSpeed,
                 this.nud_AE_AeSpeed,
-                0, 15, 10, 1, 3);
+                MyAe.AE_SPEED_MIN, MyAe.AE_SPEED_MAX, 10,
+                MyAe.AE_SPEED_SMALL_CHANGE, MyAe.AE_SPEED_LARGE_CHANGE);
 
             this.AddValueChangedHandler(
                 this.trb_AE_AeSpeed,
@@ -476,14 +479,14 @@ namespace CalvaTo
             {
                 if (this.rb_AE_FlickerCancel_On.Checked)
                 {
-                    this.SendSuCommand(ComList.AE_FlickerCancel, 1);
+                    this.SendSuCommand(ComList.AE_FlickerCancel, MyAe.FLICKER_CANCEL_ON);
                 }
             };
             this.rb_AE_FlickerCancel_Off.CheckedChanged += (sender, e) =>
             {
                 if (this.rb_AE_FlickerCancel_Off.Checked)
                 {
-                    this.SendSuCommand(ComList.AE_FlickerCancel, 0);
+                    this.SendSuCommand(ComList.AE_FlickerCancel, MyAe.FLICKER_CANCEL_OFF);
                 }
             };
             #endregion
@@ -620,7 +623,8 @@ namespace CalvaTo
             UiUtil.Init(
                 this.trb_WB_PresetTemp,
                 this.nud_WB_PresetTemp,
-                2500, 15000, 5500, 1, 100);
+                MyWb.PRESET_TEMP_MIN, MyWb.PRESET_TEMP_MAX, 5500,
+                MyWb.PRESET_TEMP_SMALL_CHANGE, MyWb.PRESET_TEMP_LARGE_CHANGE);
 
             // GU でセット
             this.AddValueChangedHandler(
@@ -635,7 +639,7 @@ namespace CalvaTo
                 (id, trb, nud) =>
                 {
                     // Each step is 0.125 dB, so the -10 to 10 range covers -1.25 dB to +1.25 dB.
-                    UiUtil.Init(trb, nud, -10, 10, 0, 1, 2);
+                    UiUtil.Init(trb, nud, MyWb.SHIFT_MIN, MyWb.SHIFT_MAX, 0, MyWb.SHIFT_SMALL_CHANGE, MyWb.SHIFT_LARGE_CHANGE);
 
                     this.AddValueChangedHandler(
                         trb,
@@ -675,7 +679,9 @@ namespace CalvaTo
 
             #region color suppression
             // 起動時設定 - 5
-            UiUtil.Init(this.trb_Image_ColorSuppression, 1, 7, 5, 1, 1);
+            UiUtil.Init(this.trb_Image_ColorSuppression,
+                MyImage.COLOR_SUPPRESSION_MIN, MyImage.COLOR_SUPPRESSION_MAX, 5,
+                MyImage.COLOR_SUPPRESSION_SMALL_CHANGE, MyImage.COLOR_SUPPRESSION_LARGE_CHANGE);
 
             // イベントハンドラ登録
             this.trb_Image_ColorSuppression.ValueChanged += (sender, e) =>
@@ -699,7 +705,7 @@ namespace CalvaTo
                 }
                 else
                 {
-                    this.SendSuCommand(ComList.Image_ColorSuppression, 0);
+                    this.SendSuCommand(ComList.Image_ColorSuppression, MyImage.COLOR_SUPPRESSION_OFF);
                 }
             };
             #endregion
@@ -710,7 +716,8 @@ namespace CalvaTo
             UiUtil.Init(
                 this.trb_Image_ColorSaturation,
                 this.nud_Image_ColorSaturation,
-                0, 200, 100, 1, 5);
+                MyImage.COLOR_SATURATION_MIN, MyImage.COLOR_SATURATION_MAX, 100,
+                MyImage.COLOR_SATURATION_SMALL_CHANGE, MyImage.COLOR_SATURATION_LARGE_CHANGE);
 
             this.AddValueChangedHandler(
                 this.trb_Image_ColorSaturation,
@@ -724,7 +731,9 @@ namespace CalvaTo
 
             #region edge level
             // 起動時設定 - 3
-            UiUtil.Init(this.trb_Image_EdgeLevel, 1, 7, 3, 1, 1);
+            UiUtil.Init(this.trb_Image_EdgeLevel,
+                MyImage.EDGE_LEVEL_MIN, MyImage.EDGE_LEVEL_MAX, 3,
+                MyImage.EDGE_LEVEL_SMALL_CHANGE, MyImage.EDGE_LEVEL_LARGE_CHANGE);
 
             // イベントハンドラ登録
             this.trb_Image_EdgeLevel.ValueChanged += (sender, e) =>
@@ -746,7 +755,7 @@ namespace CalvaTo
                 }
                 else
                 {
-                    this.SendSuCommand(ComList.Image_EdgeLevel, 0);
+                    this.SendSuCommand(ComList.Image_EdgeLevel, MyImage.EDGE_LEVEL_OFF);
                 }
             };
             #endregion
@@ -760,14 +769,14 @@ namespace CalvaTo
             {
                 if (this.rb_Image_2DNR_On.Checked)
                 {
-                    this.SendSuCommand(ComList.Image_2DNR, 1);
+                    this.SendSuCommand(ComList.Image_2DNR, MyImage.NR_ON);
                 }
             };
             this.rb_Image_2DNR_Off.CheckedChanged += (sender, e) =>
             {
                 if (this.rb_Image_2DNR_Off.Checked)
                 {
-                    this.SendSuCommand(ComList.Image_2DNR, 0);
+                    this.SendSuCommand(ComList.Image_2DNR, MyImage.NR_OFF);
                 }
             };
             #endregion
@@ -934,14 +943,14 @@ namespace CalvaTo
             {
                 if (this.rb_Image_HFlip_On.Checked)
                 {
-                    this.SendSuCommand(ComList.Camera_HFlip, 1);
+                    this.SendSuCommand(ComList.Camera_HFlip, MyCamera.FLIP_ON);
                 }
             };
             this.rb_Image_HFlip_Off.CheckedChanged += (sender, e) =>
             {
                 if (this.rb_Image_HFlip_Off.Checked)
                 {
-                    this.SendSuCommand(ComList.Camera_HFlip, 0);
+                    this.SendSuCommand(ComList.Camera_HFlip, MyCamera.FLIP_OFF);
                 }
             };
             #endregion
@@ -953,14 +962,14 @@ namespace CalvaTo
             {
                 if (this.rb_Image_VFlip_On.Checked)
                 {
-                    this.SendSuCommand(ComList.Camera_VFlip, 1);
+                    this.SendSuCommand(ComList.Camera_VFlip, MyCamera.FLIP_ON);
                 }
             };
             this.rb_Image_VFlip_Off.CheckedChanged += (sender, e) =>
             {
                 if (this.rb_Image_VFlip_Off.Checked)
                 {
-                    this.SendSuCommand(ComList.Camera_VFlip, 0);
+                    this.SendSuCommand(ComList.Camera_VFlip, MyCamera.FLIP_OFF);
                 }
             };
             #endregion
@@ -974,14 +983,14 @@ namespace CalvaTo
             {
                 if (this.rb_Camera_LTCMode_On.Checked)
                 {
-                    this.SendSuCommand(ComList.Camera_LTCMode, 1);
+                    this.SendSuCommand(ComList.Camera_LTCMode, MyCamera.LTC_MODE_ON);
                 }
             };
             this.rb_Camera_LTCMode_Off.CheckedChanged += (sender, e) =>
             {
                 if (this.rb_Camera_LTCMode_Off.Checked)
                 {
-                    this.SendSuCommand(ComList.Camera_LTCMode, 0);
+                    this.SendSuCommand(ComList.Camera_LTCMode, MyCamera.LTC_MODE_OFF);
                 }
             };
             #endregion
@@ -990,7 +999,7 @@ namespace CalvaTo
             #region camera ltc reset
             // イベントハンドラ登録
             this.btn_Camera_LTC_Reset.Click += (sender, e) =>
-                this.SendSuCommand(ComList.Camera_LTCReset, 1);
+                this.SendSuCommand(ComList.Camera_LTCReset, MyCamera.LTC_RESET_PARAM1);
             #endregion
 
 
@@ -1079,7 +1088,7 @@ namespace CalvaTo
 
                         // これ以外のコマンドを全く送信しない
                         this.SendCommand(
-                            "SU 700 0",
+                            MyCamera.SEND_INIT,
                             SendReason.Restore);
                         this.WaitPromptAndRefresh(
                             10000,
@@ -1166,7 +1175,7 @@ namespace CalvaTo
                                 // SU 705 1; を送る
                                 // プリセット書き込みを開始
                                 // SU 705 1; を使った場合は、次の項目を除いてカメラメニュー設定をセーブする
-                                this.SendCommand("SU 705 1");
+                                this.SendCommand(MyCamera.SEND_SAVE);
                                 this.WaitPromptAndRefresh(
                                     FOR_SAVING_TIME_OUT_MSEC,
                                     () =>
@@ -1245,7 +1254,8 @@ namespace CalvaTo
             UiUtil.Init(
                 this.trb_Camera_GenLock_VOffset,
                 this.nud_Camera_GenLock_VOffset,
-                -1024, 1023, 0, 1, 4);
+                MyCamera.GEN_LOCK_V_OFFSET_MIN, MyCamera.GEN_LOCK_V_OFFSET_MAX, 0,
+                MyCamera.GEN_LOCK_V_OFFSET_SMALL_CHANGE, MyCamera.GEN_LOCK_V_OFFSET_LARGE_CHANGE);
 
             this.AddValueChangedHandler(
                 this.trb_Camera_GenLock_VOffset,
@@ -1261,7 +1271,8 @@ namespace CalvaTo
             UiUtil.Init(
                 this.trb_Camera_GenLock_HOffset,
                 this.nud_Camera_GenLock_HOffset,
-                -2048, 2047, 0, 1, 4);
+                MyCamera.GEN_LOCK_H_OFFSET_MIN, MyCamera.GEN_LOCK_H_OFFSET_MAX, 0,
+                MyCamera.GEN_LOCK_H_OFFSET_SMALL_CHANGE, MyCamera.GEN_LOCK_H_OFFSET_LARGE_CHANGE);
 
             this.AddValueChangedHandler(
                 this.trb_Camera_GenLock_HOffset,

@@ -104,11 +104,11 @@ namespace CalvaTo
                 case ComList.AE_GainMode:
                     switch (Convert.ToInt32(receive))
                     {
-                        case 0:
+                        case MyAe.GAIN_MODE_MANUAL:
                             rb_AE_GainMode_Manual.Checked = true;
                             return;
 
-                        case 1:
+                        case MyAe.GAIN_MODE_AUTO:
                             rb_AE_GainMode_Auto.Checked = true;
                             return;
                     }
@@ -117,7 +117,7 @@ namespace CalvaTo
                     {
                         // The gain reply is a fixed-point value, accepted from zero up to the
                         // value for 48 dB, then turned into a track bar position.
-                        var fixedGainRange = new Range<int>(0, MyAe.DecibelsToFixedGain(48.0));
+                        var fixedGainRange = new Range<int>(0, MyAe.DecibelsToFixedGain(MyAe.DECIBELS_MAX));
                         int responseFixedGain = Convert.ToInt32(receive);
                         if (fixedGainRange.Include(responseFixedGain))
                         {
@@ -129,7 +129,7 @@ namespace CalvaTo
                     }
                 case ComList.AE_MaxGain:
                     {
-                        var fixedGainRange = new Range<int>(0, MyAe.DecibelsToFixedGain(48.0));
+                        var fixedGainRange = new Range<int>(0, MyAe.DecibelsToFixedGain(MyAe.DECIBELS_MAX));
                         int responseFixedGain = Convert.ToInt32(receive);
                         if (fixedGainRange.Include(responseFixedGain))
                         {
@@ -142,11 +142,11 @@ namespace CalvaTo
                 case ComList.AE_ShutterMode:
                     switch (Convert.ToInt32(receive))
                     {
-                        case 0:
+                        case MyAe.SHUTTER_MODE_MANUAL:
                             rb_AE_ShutterMode_Manual.Checked = true;
                             return;
 
-                        case 1:
+                        case MyAe.SHUTTER_MODE_AUTO:
                             rb_AE_ShutterMode_Auto.Checked = true;
                             return;
                     }
@@ -207,7 +207,10 @@ namespace CalvaTo
                             // the order the reply lists them.
                             var spotRange = new[]
                             {
-                                new Range<int>(0, 15), new Range<int>(0, 15), new Range<int>(1, 16), new Range<int>(1, 16) 
+                                new Range<int>(MyAe.SPOT_BLOCK_X_MIN, MyAe.SPOT_BLOCK_X_MAX),
+                                new Range<int>(MyAe.SPOT_BLOCK_Y_MIN, MyAe.SPOT_BLOCK_Y_MAX),
+                                new Range<int>(MyAe.SPOT_BLOCK_WIDTH_MIN, MyAe.SPOT_BLOCK_WIDTH_MAX),
+                                new Range<int>(MyAe.SPOT_BLOCK_HEIGHT_MIN, MyAe.SPOT_BLOCK_HEIGHT_MAX)
                             };
                             var spotBlockParam = new System.Collections.Generic.List<int>();
                             for (var i = 0; i < 4; i++)
@@ -268,13 +271,13 @@ namespace CalvaTo
                         if (param.Length == 1 || param.Length == 2)
                         {
                             var mode = Convert.ToInt32(param[0]);
-                            if (mode == 1)
+                            if (mode == MyAe.FLICKER_CANCEL_ON)
                             {
                                 rb_AE_FlickerCancel_On.Checked = true;
                                 return;
                             }
 
-                            if (mode == 0)
+                            if (mode == MyAe.FLICKER_CANCEL_OFF)
                             {
                                 rb_AE_FlickerCancel_Off.Checked = true;
                                 return;
@@ -328,9 +331,9 @@ namespace CalvaTo
                         // Zero means the edge enhancement is off, so only the check box is cleared
                         // and the track bar keeps its last level; 1 to 7 turn it on and set the
                         // level.
-                        var edgeLevelRange = new Range<int>(1, 7);
+                        var edgeLevelRange = new Range<int>(MyImage.EDGE_LEVEL_MIN, MyImage.EDGE_LEVEL_MAX);
                         var level = Convert.ToInt32(receive);
-                        if (level == 0)
+                        if (level == MyImage.EDGE_LEVEL_OFF)
                         {
                             chk_Image_EdgeLevel.Checked = false;
                             return;
@@ -382,11 +385,11 @@ namespace CalvaTo
                 case ComList.Image_2DNR:
                     switch (Convert.ToInt32(receive))
                     {
-                        case 1:
+                        case MyImage.NR_ON:
                             rb_Image_2DNR_On.Checked = true;
                             return;
 
-                        case 0:
+                        case MyImage.NR_OFF:
                             rb_Image_2DNR_Off.Checked = true;
                             return;
                     }
@@ -398,9 +401,9 @@ namespace CalvaTo
                     {
                         // Same rule as the edge level: zero clears the check box, 1 to 7 set both
                         // controls.
-                        var colorSuppressionRange = new Range<int>(1, 7);
+                        var colorSuppressionRange = new Range<int>(MyImage.COLOR_SUPPRESSION_MIN, MyImage.COLOR_SUPPRESSION_MAX);
                         var value = Convert.ToInt32(receive);
-                        if (value == 0)
+                        if (value == MyImage.COLOR_SUPPRESSION_OFF)
                         {
                             chk_Image_ColorSuppression.Checked = false;
                             return;
@@ -423,10 +426,10 @@ namespace CalvaTo
                     {
                         // Unlike the other on/off replies, this branch breaks out of the switch
                         // instead of returning; the effect is the same.
-                        case 1:
+                        case MyAe.DC_IRIS_MODE_AUTO:
                             rb_AE_DC_IrisMode_Auto.Checked = true;
                             break;
-                        case 0:
+                        case MyAe.DC_IRIS_MODE_OPEN:
                             rb_AE_DC_IrisMode_Open.Checked = true;
                             break;
                         default:
@@ -458,11 +461,11 @@ namespace CalvaTo
                 case ComList.Camera_LTCMode:
                     switch (Convert.ToInt32(receive))
                     {
-                        case 0:
+                        case MyCamera.LTC_MODE_OFF:
                             rb_Camera_LTCMode_Off.Checked = true;
                             return;
 
-                        case 1:
+                        case MyCamera.LTC_MODE_ON:
                             rb_Camera_LTCMode_On.Checked = true;
                             return;
                     }
@@ -476,11 +479,11 @@ namespace CalvaTo
                 case ComList.Camera_HFlip:
                     switch (Convert.ToInt32(receive))
                     {
-                        case 1:
+                        case MyCamera.FLIP_ON:
                             rb_Image_HFlip_On.Checked = true;
                             return;
 
-                        case 0:
+                        case MyCamera.FLIP_OFF:
                             rb_Image_HFlip_Off.Checked = true;
                             return;
                     }
@@ -488,11 +491,11 @@ namespace CalvaTo
                 case ComList.Camera_VFlip:
                     switch (Convert.ToInt32(receive))
                     {
-                        case 1:
+                        case MyCamera.FLIP_ON:
                             rb_Image_VFlip_On.Checked = true;
                             return;
 
-                        case 0:
+                        case MyCamera.FLIP_OFF:
                             rb_Image_VFlip_Off.Checked = true;
                             return;
                     }
