@@ -11,7 +11,7 @@ using Timer = System.Windows.Forms.Timer;
 
 namespace CalvaTo
 {
-    public partial class MainForm : System.Windows.Forms.Form
+    public partial class MainForm : Form
     {
         #region properties
 
@@ -407,10 +407,7 @@ namespace CalvaTo
                 // display label
                 lbl.Text = MyAe.ShutterSpeedTable[trb.Value].ToString();
             };
-            this.AddValueChangedHandler(trb, () => {
-                // send command
-                sendAction();
-            });
+            this.AddValueChangedHandler(trb, sendAction);
             // display label
             trb.ValueChanged += dispLabel;
             dispLabel(trb, new EventArgs());
@@ -431,13 +428,9 @@ namespace CalvaTo
             EventHandler dispLabel = (sender, e) =>
             {
                 // display label
-                lbl.Text = (trb.Value * 1.0).ToString() + "dB";
+                lbl.Text = trb.Value.ToString() + "dB";
             };
-            this.AddValueChangedHandler(trb, () =>
-            {
-                // send command
-                sendAction();
-            });
+            this.AddValueChangedHandler(trb, sendAction);
             // display label
             trb.ValueChanged += dispLabel;
             dispLabel(trb, new EventArgs());

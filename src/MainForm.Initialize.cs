@@ -35,7 +35,7 @@ namespace CalvaTo
             // Only the private build lists every format. Otherwise indexes 0 to 22 are shown, so
             // VideoFormats must have at least 23 entries.
             var formatIndexMax = this.isPrivateVer_
-                ? MyCamera.VideoFormats.Count() - 1
+                ? MyCamera.VideoFormats.Length - 1
                 : 22;
             for (var formatIndex = 0;
                 formatIndex <= formatIndexMax;
@@ -264,7 +264,7 @@ namespace CalvaTo
                 // dB を指定して固定値利得に変換
                 var fixedValue =
                     MyAe.DecibelsToFixedGain(
-                    this.trb_AE_GainValue.Value * 1.0);
+                    this.trb_AE_GainValue.Value);
 
                 // 500.0db対策、GU 1539 0 が返ってくる不具合
                 fixedValue = Math.Min(fixedValue, MyAe.GAIN_FIXED_VALUE_MAX);
@@ -290,7 +290,7 @@ namespace CalvaTo
                 // dB を指定して固定値利得に変換
                 var fixedValue =
                     MyAe.DecibelsToFixedGain(
-                    this.trb_AE_MaxGain.Value * 1.0);
+                    this.trb_AE_MaxGain.Value);
 
                 // 500.0db対策、GU 1539 0 が返ってくる不具合
                 fixedValue = Math.Min(fixedValue, MyAe.GAIN_FIXED_VALUE_MAX);
@@ -425,8 +425,7 @@ namespace CalvaTo
                 // GU で露出補正値を設定
                 Action sendAction = () =>
                 {
-                    var command = ComList.AE_ExpCompValue;
-                    this.SendSuCommand(command, this.trb_AE_ExpCompValue.Value);
+                    this.SendSuCommand(ComList.AE_ExpCompValue, this.trb_AE_ExpCompValue.Value);
                 };
 
                 // テキストボックス表示反映
@@ -448,7 +447,7 @@ namespace CalvaTo
 
                 this.AddValueChangedHandler(
                     this.trb_AE_ExpCompValue,
-                    () => sendAction());
+                    sendAction);
 
                 this.trb_AE_ExpCompValue.ValueChanged += textBoxUpdateAction;
 
@@ -554,10 +553,10 @@ namespace CalvaTo
                 // その後さらに時間をおくことで RGain/BGain が取得できる
 
                 var arg =
-                    this.rb_WB_WndSize_1.Checked ? (byte)0x01 :
-                    this.rb_WB_WndSize_2.Checked ? (byte)0x02 :
-                    this.rb_WB_WndSize_3.Checked ? (byte)0x03 :
-                    (byte)0x03;
+                    this.rb_WB_WndSize_1.Checked ? 0x01 :
+                    this.rb_WB_WndSize_2.Checked ? 0x02 :
+                    this.rb_WB_WndSize_3.Checked ? 0x03 :
+                    0x03;
 
                 // GU の取得完了時に呼び出すアクション
                 Action onCompleted =
@@ -599,7 +598,6 @@ namespace CalvaTo
             {
                 var index = this.cbo_WB_AutoFunc.SelectedIndex;
                 this.SendSuCommand(ComList.WB_AutoFunc, index);
-                return;
             };
             #endregion
 
@@ -613,7 +611,6 @@ namespace CalvaTo
             {
                 var index = this.cbo_WB_PresetFunc.SelectedIndex;
                 this.SendSuCommand(ComList.WB_PresetFunc, index);
-                return;
             };
             #endregion
 
@@ -672,7 +669,6 @@ namespace CalvaTo
             {
                 var index = this.cbo_Image_ColorCorrection.SelectedIndex;
                 this.SendSuCommand(ComList.Image_ColorCorrection, index);
-                return;
             };
             #endregion
 
@@ -1068,7 +1064,7 @@ namespace CalvaTo
                         Application.ProductName,
                         MessageBoxButtons.OKCancel,
                         MessageBoxIcon.Asterisk) !=
-                    System.Windows.Forms.DialogResult.OK)
+                    DialogResult.OK)
                 {
                     return;
                 }
@@ -1148,7 +1144,7 @@ namespace CalvaTo
                             Application.ProductName,
                             MessageBoxButtons.OKCancel,
                             MessageBoxIcon.Asterisk) !=
-                        System.Windows.Forms.DialogResult.OK)
+                        DialogResult.OK)
                     {
                         return;
                     }
@@ -1314,7 +1310,7 @@ namespace CalvaTo
                             Application.ProductName,
                             MessageBoxButtons.OKCancel,
                             MessageBoxIcon.Asterisk) !=
-                        System.Windows.Forms.DialogResult.OK)
+                        DialogResult.OK)
                     {
                         return;
                     }
@@ -1327,7 +1323,7 @@ namespace CalvaTo
                             Application.ProductName,
                             MessageBoxButtons.OKCancel,
                             MessageBoxIcon.Asterisk) !=
-                        System.Windows.Forms.DialogResult.OK)
+                        DialogResult.OK)
                     {
                         return;
                     }
@@ -1367,7 +1363,7 @@ namespace CalvaTo
                         Application.ProductName,
                         MessageBoxButtons.OKCancel,
                         MessageBoxIcon.Asterisk) !=
-                    System.Windows.Forms.DialogResult.OK)
+                    DialogResult.OK)
                 {
                     return;
                 }
@@ -1396,7 +1392,7 @@ namespace CalvaTo
                         Application.ProductName,
                         MessageBoxButtons.OKCancel,
                         MessageBoxIcon.Asterisk) !=
-                    System.Windows.Forms.DialogResult.OK)
+                    DialogResult.OK)
                 {
                     return;
                 }
@@ -1415,7 +1411,7 @@ namespace CalvaTo
                         Application.ProductName,
                         MessageBoxButtons.OKCancel,
                         MessageBoxIcon.Asterisk) !=
-                    System.Windows.Forms.DialogResult.OK)
+                    DialogResult.OK)
                 {
                     return;
                 }
@@ -1520,7 +1516,7 @@ namespace CalvaTo
                 // The default name comes from the local time of the save, e.g.
                 // 20240101-093000.txt.
                 saveDialogLog.FileName = DateTime.Now.ToString("yyyyMMdd-HHmmss") + ".txt";
-                if (saveDialogLog.ShowDialog() != System.Windows.Forms.DialogResult.OK)
+                if (saveDialogLog.ShowDialog() != DialogResult.OK)
                 {
                     return;
                 }

@@ -212,7 +212,7 @@ namespace CalvaTo
                                 new Range<int>(MyAe.SPOT_BLOCK_WIDTH_MIN, MyAe.SPOT_BLOCK_WIDTH_MAX),
                                 new Range<int>(MyAe.SPOT_BLOCK_HEIGHT_MIN, MyAe.SPOT_BLOCK_HEIGHT_MAX)
                             };
-                            var spotBlockParam = new System.Collections.Generic.List<int>();
+                            var spotBlockParam = new List<int>();
                             for (var i = 0; i < 4; i++)
                             {
                                 var value = Convert.ToInt32(param[i]);

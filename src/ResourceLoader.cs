@@ -17,8 +17,7 @@ namespace CalvaTo
 			var imgList = new ImageList();
 			imgList.TransparentColor = Color.Red;
 
-			var size = new Size(20, 20);
-			imgList.ImageSize = size;
+			imgList.ImageSize = new Size(20, 20);
 
 			// Index 0 is the connected image and index 1 is the disconnected one. Callers pick an
 			// image by this index, so keep the order.
@@ -41,8 +40,7 @@ namespace CalvaTo
 			var imgList = new ImageList();
 			imgList.TransparentColor = Color.Red;
 
-			var size = new Size(13, 13);
-			imgList.ImageSize = size;
+			imgList.ImageSize = new Size(13, 13);
 
 			// The image indices follow this order: 0 up, 1 down, 2 right, 3 left.
 			imgList.Images.AddRange(new[] 

@@ -163,7 +163,7 @@ namespace CalvaTo.Spec
 		{
             // 65536 is 0 dB and each doubling adds 6 dB. For example, 131072 gives 6 dB. The cast
             // truncates, so the value just above it is also tried.
-            var beforeDecibels = (int)(6.0 * Math.Log(1.0 * fixedGain / 65536.0) / Math.Log(2) / DECIBELS_PER_STEP) * DECIBELS_PER_STEP;
+            var beforeDecibels = (int)(6.0 * Math.Log(fixedGain / 65536.0) / Math.Log(2) / DECIBELS_PER_STEP) * DECIBELS_PER_STEP;
             var afterDecibels = beforeDecibels + 1.0;
             // Picks whichever of the two whole-dB candidates maps back closer to fixedGain.
             var isBeforeCloser = Math.Abs(DecibelsToFixedGain(beforeDecibels) - fixedGain) < Math.Abs(DecibelsToFixedGain(afterDecibels) - fixedGain);
